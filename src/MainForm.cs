@@ -9,7 +9,6 @@ using System.ComponentModel;
 using System.Drawing;
 using System.Windows.Forms;
 using Syncfusion.Windows.Forms.Tools;
-using Syncfusion.XlsIO;
 using PembayaranSekolah.Class;
 using System.Security.Policy;
 

@@ -125,7 +125,8 @@ FROM tb_akun " +
             {
                try
                 {
-                    tb_Akun.no_akun = Auto_NoAkun();
+                    // Only an account that comes without a number (0) gets the next cash number.
+                    if (tb_Akun.no_akun == 0) tb_Akun.no_akun = Auto_NoAkun();
                     connection.Execute(sql, tb_Akun);
                     pesan = "Tambah Data Akun Kas Tersimpan";
                     

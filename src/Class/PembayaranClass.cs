@@ -25,7 +25,7 @@ namespace PembayaranSekolah.Class
     {
         public List<PembayaranClass> GetHistory(int no_siswa)
         {
-            string sql = @"SELECT tb_tarif_pertahun.id_tarif,tb_tarif_pertahun.no_induk,tb_tarif_pertahun.tahun_ajaran,tb_tarif_pertahun.id_biaya,tb_tarif_pertahun.tgl_tarif,tb_tarif_pertahun.jumlah,tb_tarif_pertahun.tgl_bayar,tb_tarif_pertahun.sudah_dibayar,tb_tarif_pertahun.sisa,tb_tarif_pertahun.id_kelas,tb_kelas.kelas FROM tb_tarif_pertahun INNER JOIN tb_kelas ON tb_kelas.id_kelas = tb_tarif_pertahun.id_kelas where no_induk=@no_siswa";
+            string sql = @"SELECT tb_tarif_pertahun.id_tarif,tb_tarif_pertahun.no_induk,tb_tarif_pertahun.tahun_ajaran,tb_tarif_pertahun.id_biaya,tb_tarif_pertahun.tgl_tarif,tb_tarif_pertahun.jumlah,tb_tarif_pertahun.tgl_bayar,tb_tarif_pertahun.sudah_dibayar AS sudah_bayar,tb_tarif_pertahun.sisa,tb_tarif_pertahun.id_kelas,tb_kelas.kelas FROM tb_tarif_pertahun INNER JOIN tb_kelas ON tb_kelas.id_kelas = tb_tarif_pertahun.id_kelas where no_induk=@no_siswa";
             List<PembayaranClass> pembayarans=new List<PembayaranClass>();
             using (var connection = new MySqlConnection(VarGlobal.Constring))
             {

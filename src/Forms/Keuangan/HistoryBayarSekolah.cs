@@ -210,7 +210,7 @@ namespace PembayaranSekolah.Forms.Keuangan
 			printer.Append(totalLabel + new string(' ', dotCount) + totalValue);
 			printer.Append("");
 			printer.Append("Terbilang : ");
-			printer.Append(TerbilangHelper.TerbilangRupiah(total));
+			printer.Append(cs.terbilang(total));
 			printer.Append("");
 			printer.Append("");
 			printer.Append("");

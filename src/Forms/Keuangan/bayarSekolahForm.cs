@@ -5,7 +5,6 @@ using System.Drawing;
 using System.Linq;
 using System.Windows.Forms;
 using PembayaranSekolah.Class;
-using ESC_POS_USB_NET.Enums;
 using ESC_POS_USB_NET.Printer;
 
 namespace PembayaranSekolah.Forms.Keuangan
@@ -160,7 +159,7 @@ namespace PembayaranSekolah.Forms.Keuangan
 
             printer.Append("");
             printer.Append("Terbilang : ");
-            printer.Append(TerbilangHelper.TerbilangRupiah(total));
+            printer.Append(kas.terbilang(total));
             printer.Append("");
             printer.Append("");
             printer.Append("");

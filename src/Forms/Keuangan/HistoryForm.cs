@@ -1,0 +1,49 @@
+using PembayaranSekolah.Class;
+using PembayaranSekolah.Forms.Kelas;
+using System;
+using System.Drawing;
+using System.Linq;
+using System.Windows.Forms;
+
+namespace PembayaranSekolah.Forms.Keuangan
+{
+    /// <summary>
+    /// A student's tariffs with what is paid and what is left.
+    /// </summary>
+    public class HistoryForm : Form
+    {
+        private Button cariBtn;
+        private Label namaLbl;
+        private DataGridView dgHistory;
+
+        public HistoryForm()
+        {
+            InitializeComponent();
+        }
+
+        private void cariBtn_Click(object sender, EventArgs e)
+        {
+            cariSiswaForm cari = new cariSiswaForm();
+            cari.ShowDialog();
+            if (cari.no_induk == "") return;
+            namaLbl.Text = cari.no_induk;
+            dgHistory.DataSource = new Pembayaran().GetHistory(cari.no_siswa)
+                .Select(p => new { p.tahun_ajaran, p.kelas, p.tgl_tarif, p.jumlah, p.tgl_bayar, p.sudah_bayar, p.sisa }).ToList();
+        }
+
+        private void InitializeComponent()
+        {
+            this.cariBtn = new Button() { Name = "cariBtn", Text = "Cari Siswa", AutoSize = true };
+            this.namaLbl = new Label() { Name = "namaLbl", AutoSize = true, Margin = new Padding(3, 7, 3, 0) };
+            this.dgHistory = new DataGridView() { Name = "dgHistory", Dock = DockStyle.Fill, ReadOnly = true, AllowUserToAddRows = false, AutoSizeColumnsMode = DataGridViewAutoSizeColumnsMode.Fill };
+            FlowLayoutPanel panel = new FlowLayoutPanel() { Dock = DockStyle.Top, Height = 34 };
+            panel.Controls.AddRange(new Control[] { this.cariBtn, this.namaLbl });
+            this.cariBtn.Click += new EventHandler(this.cariBtn_Click);
+            this.Controls.Add(this.dgHistory);
+            this.Controls.Add(panel);
+            this.ClientSize = new Size(1000, 450);
+            this.Name = "HistoryForm";
+            this.Text = "History Pembayaran";
+        }
+    }
+}

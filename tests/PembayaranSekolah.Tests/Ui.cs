@@ -1,0 +1,135 @@
+using System;
+using System.Collections.Generic;
+using System.Linq;
+using System.Reflection;
+using System.Threading;
+using System.Windows.Forms;
+
+namespace PembayaranSekolah.Tests
+{
+    /// <summary>
+    /// Runs the forms on one UI thread with a message loop and answers the dialogs they open
+    /// (message boxes and the program's own modal forms) from a queue the test fills beforehand.
+    /// </summary>
+    public static class Ui
+    {
+        private static readonly Form host;
+        private static readonly Queue<Action<Form>> handlers = new Queue<Action<Form>>();
+        private static readonly HashSet<Form> seen = new HashSet<Form>();
+        /// <summary>The text of every message box shown, in order.</summary>
+        public static readonly List<string> Messages = new List<string>();
+        /// <summary>Dialogs that appeared with no handler queued (closed with Cancel).</summary>
+        public static readonly List<string> Unexpected = new List<string>();
+
+        static Ui()
+        {
+            var ready = new ManualResetEvent(false);
+            Form created = null;
+            var thread = new Thread(() =>
+            {
+                created = new Form { ShowInTaskbar = false };
+                var handle = created.Handle;
+                var timer = new System.Windows.Forms.Timer { Interval = 50 };
+                timer.Tick += (s, e) => Check();
+                timer.Start();
+                ready.Set();
+                Application.Run();
+            });
+            thread.SetApartmentState(ApartmentState.STA);
+            thread.IsBackground = true;
+            thread.Start();
+            ready.WaitOne();
+            host = created;
+        }
+
+        public static void Run(Action action)
+        {
+            Exception error = null;
+            host.Invoke((MethodInvoker)(() =>
+            {
+                try { action(); }
+                catch (Exception ex) { error = ex; }
+            }));
+            if (error != null) throw new Exception("UI: " + error.Message, error);
+        }
+
+        public static T Run<T>(Func<T> func)
+        {
+            T result = default(T);
+            Run(() => { result = func(); });
+            return result;
+        }
+
+        /// <summary>Answers the next message box with the given button.</summary>
+        public static void Answer(DialogResult result = DialogResult.OK)
+        {
+            lock (handlers) handlers.Enqueue(f => { f.DialogResult = result; });
+        }
+
+        /// <summary>Hands the next modal form, of type T, to the action.</summary>
+        public static void OnDialog<T>(Action<T> action) where T : Form
+        {
+            lock (handlers) handlers.Enqueue(f => action((T)f));
+        }
+
+        public static void Reset()
+        {
+            lock (handlers) handlers.Clear();
+            Messages.Clear();
+            Unexpected.Clear();
+        }
+
+        public static int Pending
+        {
+            get { lock (handlers) return handlers.Count; }
+        }
+
+        private static void Check()
+        {
+            Form dialog = Application.OpenForms.Cast<Form>().FirstOrDefault(f => f.Modal && f.Visible && !seen.Contains(f));
+            if (dialog == null) return;
+            seen.Add(dialog);
+            string text = MessageText(dialog);
+            if (text != null) Messages.Add(text);
+            Action<Form> handler = null;
+            lock (handlers) if (handlers.Count > 0) handler = handlers.Dequeue();
+            host.BeginInvoke((MethodInvoker)(() =>
+            {
+                if (handler != null) handler(dialog);
+                else
+                {
+                    Unexpected.Add(dialog.GetType().Name + ": " + (text ?? dialog.Text));
+                    dialog.DialogResult = DialogResult.Cancel;
+                }
+            }));
+        }
+
+        /// <summary>The message of a message box, or null for any other form.</summary>
+        private static string MessageText(Form form)
+        {
+            if (form.GetType().Name != "MessageBoxForm") return null;
+            var field = form.GetType().GetField("msgbox_text", BindingFlags.NonPublic | BindingFlags.Instance);
+            return field?.GetValue(form) as string ?? form.Text;
+        }
+
+        /// <summary>A control of the form by name, or a private field (components too).</summary>
+        public static T Get<T>(object form, string name) where T : class
+        {
+            var field = form.GetType().GetField(name, BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance);
+            if (field != null) return (T)field.GetValue(form);
+            return (form as Control)?.Controls.Find(name, true).FirstOrDefault() as T;
+        }
+
+        /// <summary>Calls a private method of the form, such as an event handler.</summary>
+        public static object Call(object form, string method, params object[] args)
+        {
+            return form.GetType().GetMethod(method, BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance).Invoke(form, args);
+        }
+
+        /// <summary>Sends a key to a control as if typed (raises its KeyDown).</summary>
+        public static void Key(Control control, Keys key)
+        {
+            typeof(Control).GetMethod("OnKeyDown", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(control, new object[] { new KeyEventArgs(key) });
+        }
+    }
+}
