@@ -22,6 +22,11 @@ namespace PembayaranSekolah.Tests
             using (var connection = new MySqlConnection(Constring)) return connection.Execute(sql, param);
         }
 
+        public static System.Collections.Generic.List<T> Query<T>(string sql, object param = null)
+        {
+            using (var connection = new MySqlConnection(Constring)) return System.Linq.Enumerable.ToList(connection.Query<T>(sql, param));
+        }
+
         public static T Scalar<T>(string sql, object param = null)
         {
             using (var connection = new MySqlConnection(Constring)) return connection.ExecuteScalar<T>(sql, param);
