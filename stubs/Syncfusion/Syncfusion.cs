@@ -353,9 +353,9 @@ namespace Syncfusion.Windows.Forms.Tools
 
         private void Choose()
         {
-            int index = list.SelectedIndex < 0 ? 0 : list.SelectedIndex;
-            if (index >= matches.Count) return;
-            object[] row = matches[index];
+            if (matches.Count == 0) return;
+            if (list.SelectedIndex < 0) list.SelectedIndex = 0;
+            object[] row = matches[list.SelectedIndex];
             list.Visible = false;
             choosing = true;
             int first = Enumerable.Range(0, row.Length).FirstOrDefault(i => i >= Columns.Count || Columns[i].Visible);

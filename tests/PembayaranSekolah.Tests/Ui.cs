@@ -74,6 +74,7 @@ namespace PembayaranSekolah.Tests
 
         public static void Reset()
         {
+            PembayaranSekolah.Class.VarGlobal.Constring = Db.Constring;
             lock (handlers) handlers.Clear();
             Messages.Clear();
             Unexpected.Clear();
