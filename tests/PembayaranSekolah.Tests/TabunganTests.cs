@@ -1,0 +1,66 @@
+using PembayaranSekolah.Class;
+using PembayaranSekolah.Forms.Tabungan;
+using PembayaranSekolah.Report;
+using Syncfusion.Windows.Forms.Tools;
+using System;
+using System.Linq;
+using System.Windows.Forms;
+using Xunit;
+
+namespace PembayaranSekolah.Tests
+{
+    public class TabunganTests
+    {
+        [Fact]
+        public void TabunganSiswa_setor_lalu_ambil_saldo_dan_riwayat()
+        {
+            string tahun = Db.TahunAktif(2050);
+            Db.Kelas(tahun, "8N", 8, "Penabung Satu");
+            Ui.Reset();
+            Ui.Answer(DialogResult.Yes); Ui.Answer(); Ui.Answer(DialogResult.Yes); Ui.Answer();
+            decimal saldo = 0;
+            int riwayat = 0;
+            Ui.Run(() =>
+            {
+                var form = new TabunganForm();
+                form.Show();
+                KasTests.PilihAuto(Ui.Get<TextBoxExt>(form, "namaText"), "Penabung Satu");
+                Assert.Equal(Db.NoSiswa("Penabung Satu"), Ui.Get<IntegerTextBox>(form, "noSiswaInt").IntegerValue);
+                Ui.Get<CurrencyTextBox>(form, "masukDec").DecimalValue = 100000;
+                Ui.Get<Button>(form, "simpanBtn").PerformClick();
+                Ui.Get<CurrencyTextBox>(form, "keluarDec").DecimalValue = 30000;
+                Ui.Get<Button>(form, "simpanBtn").PerformClick();
+                saldo = Ui.Get<CurrencyTextBox>(form, "totalDec").DecimalValue;
+                riwayat = Ui.Get<DataGridView>(form, "dgTab").Rows.Count;
+                form.Close();
+            });
+            Assert.Equal(70000m, saldo);
+            Assert.Equal(2, riwayat);
+            Assert.Equal(70000m, new TabunganClass().TotalTabungan(Db.NoSiswa("Penabung Satu")));
+        }
+
+        [Fact]
+        public void LaporanTabunganPerKelas_saldo_tiap_siswa_dan_total()
+        {
+            string tahun = Db.TahunAktif(2051);
+            string idKelas = Db.Kelas(tahun, "9N", 9, "Tabung Satu", "Tabung Dua");
+            var tabungan = new TabunganClass();
+            tabungan.InsertTabungan(new tb_tabungan { no_siswa = Db.NoSiswa("Tabung Satu"), tanggal = DateTime.Today, masuk = 100000 });
+            tabungan.InsertTabungan(new tb_tabungan { no_siswa = Db.NoSiswa("Tabung Dua"), tanggal = DateTime.Today, masuk = 80000 });
+            tabungan.InsertTabungan(new tb_tabungan { no_siswa = Db.NoSiswa("Tabung Dua"), tanggal = DateTime.Today, keluar = 30000 });
+            Ui.Reset();
+            var hasil = Ui.Run(() =>
+            {
+                var form = new ReportTabungan();
+                form.Show();
+                Ui.Get<ComboBox>(form, "kelasCombo").SelectedValue = idKelas;
+                var saldos = Ui.Get<DataGridView>(form, "dgTabungan").Rows.Cast<DataGridViewRow>().Select(r => Convert.ToDecimal(r.Cells["saldo"].Value)).ToList();
+                string total = Ui.Get<Label>(form, "totalLbl").Text;
+                form.Close();
+                return (saldos, total);
+            });
+            Assert.Equal(new[] { 100000m, 50000m }, hasil.saldos);
+            Assert.Equal("Total : 150,000", hasil.total);
+        }
+    }
+}
