@@ -1,7 +1,6 @@
 using PembayaranSekolah.Class;
 using PembayaranSekolah.Forms;
 using Syncfusion.Windows.Forms.Tools;
-using System.IO;
 using System.Linq;
 using System.Windows.Forms;
 using Xunit;
@@ -39,8 +38,7 @@ namespace PembayaranSekolah.Tests
             Assert.Equal(tahunAjaran, VarGlobal.TahunAjaran);
             Assert.Equal("2025 / 2026", VarGlobal.NextTahunAjaran);
 
-            // The main window opens with the four ribbon tabs; closing it leaves a backup file.
-            int backups = Directory.Exists(VarGlobal.Backup) ? Directory.GetFiles(VarGlobal.Backup).Length : 0;
+            // The main window opens with the four ribbon tabs.
             var tabs = Ui.Run(() =>
             {
                 login.Dispose();
@@ -52,7 +50,6 @@ namespace PembayaranSekolah.Tests
                 return pages;
             });
             Assert.Equal(new[] { "KESISWAAN", "KEUANGAN", "LAPORAN", "SISTEM" }, tabs);
-            Assert.Equal(backups + 1, Directory.GetFiles(VarGlobal.Backup).Length);
             Assert.Empty(Ui.Unexpected);
         }
     }

@@ -14,6 +14,7 @@ namespace PembayaranSekolah.Tests
     public static class Ui
     {
         private static readonly Form host;
+        private static bool selesai;
         private static readonly Queue<Action<Form>> handlers = new Queue<Action<Form>>();
         private static readonly HashSet<Form> seen = new HashSet<Form>();
         /// <summary>The text of every message box shown, in order.</summary>
@@ -28,18 +29,27 @@ namespace PembayaranSekolah.Tests
             var thread = new Thread(() =>
             {
                 created = new Form { ShowInTaskbar = false };
+                // MainForm ends the application when it closes; the loop goes on for the next tests.
+                created.FormClosing += (s, e) => e.Cancel = e.CloseReason == CloseReason.ApplicationExitCall;
                 var handle = created.Handle;
                 var timer = new System.Windows.Forms.Timer { Interval = 50 };
                 timer.Tick += (s, e) => Check();
                 timer.Start();
                 ready.Set();
-                Application.Run();
+                while (!selesai) Application.Run();
             });
             thread.SetApartmentState(ApartmentState.STA);
             thread.IsBackground = true;
             thread.Start();
             ready.WaitOne();
             host = created;
+            // The dialogs stay referenced in `seen` until here, so none is left to a finalizer.
+            AppDomain.CurrentDomain.DomainUnload += (s, e) => host.Invoke((MethodInvoker)(() =>
+            {
+                foreach (Form f in seen) f.Dispose();
+                selesai = true;
+                Application.ExitThread();
+            }));
         }
 
         public static void Run(Action action)
