@@ -46,7 +46,7 @@ namespace PembayaranSekolah.Report
             this.tahunAjaranCombo = new ComboBox() { Name = "tahunAjaranCombo", DropDownStyle = ComboBoxStyle.DropDownList, Width = 130 };
             this.totalLbl = new Label() { Name = "totalLbl", AutoSize = true, Margin = new Padding(20, 7, 3, 0) };
             this.dgKekurangan = new DataGridView() { Name = "dgKekurangan", Dock = DockStyle.Fill, ReadOnly = true, AllowUserToAddRows = false, AutoSizeColumnsMode = DataGridViewAutoSizeColumnsMode.Fill };
-            FlowLayoutPanel panel = new FlowLayoutPanel() { Dock = DockStyle.Top, Height = 34 };
+            FlowLayoutPanel panel = new FlowLayoutPanel() { Dock = DockStyle.Top, AutoSize = true };
             panel.Controls.AddRange(new Control[] { new Label() { Text = "Tahun Ajaran", AutoSize = true, Margin = new Padding(3, 7, 3, 0) }, this.tahunAjaranCombo, this.totalLbl });
             this.tahunAjaranCombo.SelectedIndexChanged += new EventHandler(this.tahunAjaranCombo_SelectedIndexChanged);
             this.Controls.Add(this.dgKekurangan);

@@ -41,7 +41,7 @@ namespace PembayaranSekolah.Report
             this.tanggalDtp = new DateTimePicker() { Name = "tanggalDtp", Width = 200 };
             this.totalLbl = new Label() { Name = "totalLbl", AutoSize = true, Margin = new Padding(20, 7, 3, 0) };
             this.dgJurnal = new DataGridView() { Name = "dgJurnal", Dock = DockStyle.Fill, ReadOnly = true, AllowUserToAddRows = false, AutoSizeColumnsMode = DataGridViewAutoSizeColumnsMode.Fill };
-            FlowLayoutPanel panel = new FlowLayoutPanel() { Dock = DockStyle.Top, Height = 34 };
+            FlowLayoutPanel panel = new FlowLayoutPanel() { Dock = DockStyle.Top, AutoSize = true };
             panel.Controls.AddRange(new Control[] { new Label() { Text = "Tanggal", AutoSize = true, Margin = new Padding(3, 7, 3, 0) }, this.tanggalDtp, this.totalLbl });
             this.tanggalDtp.ValueChanged += (s, e) => LoadJurnal();
             this.Controls.Add(this.dgJurnal);

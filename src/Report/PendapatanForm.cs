@@ -38,7 +38,7 @@ namespace PembayaranSekolah.Report
             this.tampilBtn = new Button() { Name = "tampilBtn", Text = "Tampilkan", AutoSize = true };
             this.totalLbl = new Label() { Name = "totalLbl", AutoSize = true, Margin = new Padding(20, 7, 3, 0) };
             this.dgPendapatan = new DataGridView() { Name = "dgPendapatan", Dock = DockStyle.Fill, ReadOnly = true, AllowUserToAddRows = false, AutoSizeColumnsMode = DataGridViewAutoSizeColumnsMode.Fill };
-            FlowLayoutPanel panel = new FlowLayoutPanel() { Dock = DockStyle.Top, Height = 34 };
+            FlowLayoutPanel panel = new FlowLayoutPanel() { Dock = DockStyle.Top, AutoSize = true };
             panel.Controls.AddRange(new Control[] {
                 new Label() { Text = "Dari", AutoSize = true, Margin = new Padding(3, 7, 3, 0) }, this.dariDtp,
                 new Label() { Text = "Sampai", AutoSize = true, Margin = new Padding(3, 7, 3, 0) }, this.sampaiDtp, this.tampilBtn, this.totalLbl });

@@ -23,7 +23,7 @@ namespace PembayaranSekolah.Report
         {
             this.tahunAjaranCombo = new ComboBox() { Name = "tahunAjaranCombo", DropDownStyle = ComboBoxStyle.DropDownList, DisplayMember = "tahun_ajaran", ValueMember = "tahun_ajaran", Width = 130 };
             this.dgRekap = new DataGridView() { Name = "dgRekap", Dock = DockStyle.Fill, ReadOnly = true, AllowUserToAddRows = false, AutoSizeColumnsMode = DataGridViewAutoSizeColumnsMode.Fill };
-            FlowLayoutPanel panel = new FlowLayoutPanel() { Dock = DockStyle.Top, Height = 34 };
+            FlowLayoutPanel panel = new FlowLayoutPanel() { Dock = DockStyle.Top, AutoSize = true };
             panel.Controls.AddRange(new Control[] { new Label() { Text = "Tahun Ajaran", AutoSize = true, Margin = new Padding(3, 7, 3, 0) }, this.tahunAjaranCombo });
             this.tahunAjaranCombo.SelectedIndexChanged += (s, e) => dgRekap.DataSource = rekapClass.GetRekapDT(tahunAjaranCombo.SelectedValue as string);
             this.Controls.Add(this.dgRekap);

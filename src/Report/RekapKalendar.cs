@@ -43,7 +43,7 @@ namespace PembayaranSekolah.Report
             this.dgKalendar = new DataGridView() { Name = "dgKalendar", Dock = DockStyle.Fill, ReadOnly = true, AllowUserToAddRows = false };
             foreach (string kolom in new[] { "No Induk", "Nama", "Juli", "Agustus", "September", "Oktober", "Nopember", "Desember", "Januari", "Februari", "Maret", "April", "Mei", "Juni" })
                 this.dgKalendar.Columns.Add(kolom, kolom);
-            FlowLayoutPanel panel = new FlowLayoutPanel() { Dock = DockStyle.Top, Height = 34 };
+            FlowLayoutPanel panel = new FlowLayoutPanel() { Dock = DockStyle.Top, AutoSize = true };
             panel.Controls.AddRange(new Control[] {
                 new Label() { Text = "Tahun Ajaran", AutoSize = true, Margin = new Padding(3, 7, 3, 0) }, this.tahunAjaranCombo,
                 new Label() { Text = "Kelas", AutoSize = true, Margin = new Padding(3, 7, 3, 0) }, this.kelasCombo });

@@ -39,7 +39,7 @@ namespace PembayaranSekolah.Report
             this.sampaiDtp = new DateTimePicker() { Name = "sampaiDtp", Width = 200 };
             this.tampilBtn = new Button() { Name = "tampilBtn", Text = "Tampilkan", AutoSize = true };
             this.dgRekap = new DataGridView() { Name = "dgRekap", Dock = DockStyle.Fill, ReadOnly = true, AllowUserToAddRows = false, AutoSizeColumnsMode = DataGridViewAutoSizeColumnsMode.Fill };
-            FlowLayoutPanel panel = new FlowLayoutPanel() { Dock = DockStyle.Top, Height = 34 };
+            FlowLayoutPanel panel = new FlowLayoutPanel() { Dock = DockStyle.Top, AutoSize = true };
             panel.Controls.AddRange(new Control[] {
                 new Label() { Text = "Dari", AutoSize = true, Margin = new Padding(3, 7, 3, 0) }, this.dariDtp,
                 new Label() { Text = "Sampai", AutoSize = true, Margin = new Padding(3, 7, 3, 0) }, this.sampaiDtp, this.tampilBtn });

@@ -20,6 +20,16 @@ namespace Syncfusion.WinForms.Controls
     {
         public FormStyleInfo Style { get; } = new FormStyleInfo();
         public bool CloseButtonVisible { get; set; } = true;
+
+        /// <summary>
+        /// The forms close their dialogs with Dispose(). Under Mono that leaves the owner disabled
+        /// unless the modal form is closed first, as Windows does when the window goes away.
+        /// </summary>
+        protected override void Dispose(bool disposing)
+        {
+            if (disposing && Modal && Visible) Close();
+            base.Dispose(disposing);
+        }
     }
 
     public class FormStyleInfo
@@ -329,7 +339,7 @@ namespace Syncfusion.Windows.Forms.Tools
             {
                 Form form = textBox.FindForm();
                 if (form == null) return;
-                list = new ListBox { Visible = false, Width = Math.Max(textBox.Width, 300), Height = 120 };
+                list = new ListBox { Visible = false, Width = Math.Max(textBox.Width, 300) };
                 list.DoubleClick += (s, e) => Choose();
                 list.SelectedIndexChanged += (s, e) => { if (list.SelectedIndex >= 0) AutoCompleteItemBrowsed?.Invoke(this, new AutoCompleteItemEventArgs(matches[list.SelectedIndex])); };
                 form.Controls.Add(list);
@@ -338,6 +348,7 @@ namespace Syncfusion.Windows.Forms.Tools
             foreach (var m in matches) list.Items.Add(VisibleText(m));
             Point p = list.Parent.PointToClient(textBox.Parent.PointToScreen(new Point(textBox.Left, textBox.Bottom)));
             list.Location = p;
+            list.Height = list.ItemHeight * Math.Min(Math.Max(matches.Count, 1), 8) + 6;
             list.Visible = matches.Count > 0;
             list.BringToFront();
         }
@@ -360,8 +371,8 @@ namespace Syncfusion.Windows.Forms.Tools
             choosing = true;
             int first = Enumerable.Range(0, row.Length).FirstOrDefault(i => i >= Columns.Count || Columns[i].Visible);
             textBox.Text = Convert.ToString(row[first]);
-            choosing = false;
             AutoCompleteItemSelected?.Invoke(this, new AutoCompleteItemEventArgs(row));
+            choosing = false;
         }
     }
 
@@ -374,7 +385,8 @@ namespace Syncfusion.Windows.Forms.Tools
         public LauncherStyle LauncherStyle { get; set; }
     }
 
-    public class RibbonPanel : Panel
+    /// <summary>Lays the tab's tool strips out side by side.</summary>
+    public class RibbonPanel : FlowLayoutPanel
     {
         public int ScrollPosition { get; set; }
     }

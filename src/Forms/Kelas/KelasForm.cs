@@ -99,7 +99,7 @@ namespace PembayaranSekolah.Forms.Kelas
             this.tahunTujuanCombo = new ComboBox() { Name = "tahunTujuanCombo", DropDownStyle = ComboBoxStyle.DropDownList, Width = 130 };
             this.copyBtn = new Button() { Name = "copyBtn", Text = "Copy Kelas", AutoSize = true };
             this.dgKelas = new DataGridView() { Name = "dgKelas", Dock = DockStyle.Fill, ReadOnly = true, AllowUserToAddRows = false, SelectionMode = DataGridViewSelectionMode.FullRowSelect, AutoSizeColumnsMode = DataGridViewAutoSizeColumnsMode.Fill };
-            FlowLayoutPanel panel = new FlowLayoutPanel() { Dock = DockStyle.Top, Height = 36, Padding = new Padding(4) };
+            FlowLayoutPanel panel = new FlowLayoutPanel() { Dock = DockStyle.Top, AutoSize = true };
             panel.Controls.AddRange(new Control[] {
                 new Label() { Text = "Tahun Ajaran", AutoSize = true, Margin = new Padding(3, 7, 3, 0) }, this.tahunAjaranCombo,
                 new Label() { Text = "Kelas", AutoSize = true, Margin = new Padding(3, 7, 3, 0) }, this.kelasTxt,

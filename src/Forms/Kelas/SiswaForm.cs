@@ -151,15 +151,13 @@ namespace PembayaranSekolah.Forms.Kelas
             this.statusCombo.Items.AddRange(new object[] { "Aktif", "Alumni", "Keluar" });
             this.baruBtn = new Button() { Name = "baruBtn", Text = "Baru" };
             this.simpanBtn = new Button() { Name = "simpanBtn", Text = "Simpan" };
-            this.isianPanel.Controls.Add(this.baruBtn);
-            this.isianPanel.Controls.Add(this.simpanBtn);
             this.cariTxt = new TextBox() { Name = "cariTxt", Width = 200 };
             this.cariBtn = new Button() { Name = "cariBtn", Text = "Cari" };
             this.kelasFilterCombo = new ComboBox() { Name = "kelasFilterCombo", DropDownStyle = ComboBoxStyle.DropDownList, DisplayMember = "kelas", ValueMember = "id_kelas" };
-            FlowLayoutPanel cariPanel = new FlowLayoutPanel() { Dock = DockStyle.Top, Height = 34 };
+            FlowLayoutPanel cariPanel = new FlowLayoutPanel() { Dock = DockStyle.Top, AutoSize = true };
             cariPanel.Controls.AddRange(new Control[] {
                 new Label() { Text = "Cari", AutoSize = true, Margin = new Padding(3, 7, 3, 0) }, this.cariTxt, this.cariBtn,
-                new Label() { Text = "Kelas", AutoSize = true, Margin = new Padding(3, 7, 3, 0) }, this.kelasFilterCombo });
+                new Label() { Text = "Kelas", AutoSize = true, Margin = new Padding(3, 7, 3, 0) }, this.kelasFilterCombo, this.baruBtn, this.simpanBtn });
             this.dgSiswa = new DataGridView() { Name = "dgSiswa", Dock = DockStyle.Fill, ReadOnly = true, AllowUserToAddRows = false, SelectionMode = DataGridViewSelectionMode.FullRowSelect };
             this.baruBtn.Click += (s, e) => Kosong();
             this.simpanBtn.Click += new EventHandler(this.simpanBtn_Click);

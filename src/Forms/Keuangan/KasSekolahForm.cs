@@ -86,9 +86,9 @@ namespace PembayaranSekolah.Forms.Keuangan
             this.ubahAkunBtn = new Button() { Name = "ubahAkunBtn", Text = "Ubah Kas", AutoSize = true };
             this.tambahItemBtn = new Button() { Name = "tambahItemBtn", Text = "Tambah Item", AutoSize = true };
             this.ubahItemBtn = new Button() { Name = "ubahItemBtn", Text = "Ubah Item", AutoSize = true };
-            FlowLayoutPanel akunPanel = new FlowLayoutPanel() { Dock = DockStyle.Top, Height = 34 };
+            FlowLayoutPanel akunPanel = new FlowLayoutPanel() { Dock = DockStyle.Top, AutoSize = true };
             akunPanel.Controls.AddRange(new Control[] { new Label() { Text = "Nama Kas", AutoSize = true, Margin = new Padding(3, 7, 3, 0) }, this.namaAkunTxt, this.tambahAkunBtn, this.ubahAkunBtn });
-            FlowLayoutPanel itemPanel = new FlowLayoutPanel() { Dock = DockStyle.Top, Height = 34 };
+            FlowLayoutPanel itemPanel = new FlowLayoutPanel() { Dock = DockStyle.Top, AutoSize = true };
             itemPanel.Controls.AddRange(new Control[] { new Label() { Text = "Item Pendapatan", AutoSize = true, Margin = new Padding(3, 7, 3, 0) }, this.tambahItemBtn, this.ubahItemBtn });
             SplitContainer split = new SplitContainer() { Dock = DockStyle.Fill };
             split.Panel1.Controls.Add(this.dgAkun);

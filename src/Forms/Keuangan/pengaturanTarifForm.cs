@@ -170,7 +170,7 @@ namespace PembayaranSekolah.Forms.Keuangan
             this.siswaCombo = new ComboBox() { Name = "siswaCombo", DropDownStyle = ComboBoxStyle.DropDownList, DisplayMember = "nama_siswa", Width = 200 };
             this.simpanKelasBtn = new Button() { Name = "simpanKelasBtn", Text = "Simpan Untuk Kelas", AutoSize = true };
             this.simpanSiswaBtn = new Button() { Name = "simpanSiswaBtn", Text = "Simpan Untuk Siswa", AutoSize = true };
-            FlowLayoutPanel panel = new FlowLayoutPanel() { Dock = DockStyle.Top, Height = 34 };
+            FlowLayoutPanel panel = new FlowLayoutPanel() { Dock = DockStyle.Top, AutoSize = true };
             panel.Controls.AddRange(new Control[] {
                 new Label() { Text = "Tahun Ajaran", AutoSize = true, Margin = new Padding(3, 7, 3, 0) }, this.tahunAjaranCombo,
                 new Label() { Text = "Kelas", AutoSize = true, Margin = new Padding(3, 7, 3, 0) }, this.kelasCombo, this.simpanKelasBtn,

@@ -48,6 +48,7 @@ namespace PembayaranSekolah.Forms.Keuangan
             sb.AppendLine(string.Format("{0,-46} {1,12:N0}", "Total", total));
             sb.AppendLine("Terbilang : " + new KasSekolah().terbilang(total));
             notaTxt.Text = sb.ToString();
+            notaTxt.Select(0, 0);
         }
 
         private void InitializeComponent()
