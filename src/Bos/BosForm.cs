@@ -1,5 +1,6 @@
 using MySqlConnector;
 using PembayaranSekolah.Class;
+using PembayaranSekolah.Forms;
 using System;
 using System.Collections.Generic;
 using System.Drawing;
@@ -65,7 +66,7 @@ namespace PembayaranSekolah.Bos
             this.jumlahNum = new NumericUpDown() { Name = "jumlahNum", Maximum = 1000000000000m, ThousandsSeparator = true, Width = 200 };
             this.keteranganTxt = new TextBox() { Name = "keteranganTxt", Width = 200 };
             this.simpanBtn = new Button() { Name = "simpanBtn", Text = "Simpan" };
-            this.dgJurnal = new DataGridView() { Name = "dgJurnal", Dock = DockStyle.Fill, ReadOnly = true, AllowUserToAddRows = false, AutoSizeColumnsMode = DataGridViewAutoSizeColumnsMode.Fill };
+            this.dgJurnal = Tampilan.Grid("dgJurnal");
             TableLayoutPanel panel = new TableLayoutPanel() { Dock = DockStyle.Left, Width = 320, ColumnCount = 2 };
             panel.Controls.AddRange(new Control[] {
                 new Label() { Text = "Item", AutoSize = true }, this.itemCombo,

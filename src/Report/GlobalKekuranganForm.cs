@@ -1,6 +1,7 @@
 using Dapper;
 using MySqlConnector;
 using PembayaranSekolah.Class;
+using PembayaranSekolah.Forms;
 using System;
 using System.Drawing;
 using System.Linq;
@@ -45,20 +46,15 @@ namespace PembayaranSekolah.Report
         {
             this.tahunAjaranCombo = new ComboBox() { Name = "tahunAjaranCombo", DropDownStyle = ComboBoxStyle.DropDownList, Width = 130 };
             this.totalLbl = new Label() { Name = "totalLbl", AutoSize = true, Margin = new Padding(20, 7, 3, 0) };
-            this.dgKekurangan = new DataGridView() { Name = "dgKekurangan", Dock = DockStyle.Fill, ReadOnly = true, AllowUserToAddRows = false, AutoSizeColumnsMode = DataGridViewAutoSizeColumnsMode.Fill };
-            FlowLayoutPanel panel = new FlowLayoutPanel() { Dock = DockStyle.Top, AutoSize = true };
-            panel.Controls.AddRange(new Control[] { new Label() { Text = "Tahun Ajaran", AutoSize = true, Margin = new Padding(3, 7, 3, 0) }, this.tahunAjaranCombo, this.totalLbl });
+            this.dgKekurangan = Tampilan.Grid("dgKekurangan");
+            FlowLayoutPanel panel = Tampilan.Baris(Tampilan.Judul("Tahun Ajaran"), this.tahunAjaranCombo, this.totalLbl);
             this.tahunAjaranCombo.SelectedIndexChanged += new EventHandler(this.tahunAjaranCombo_SelectedIndexChanged);
             this.Controls.Add(this.dgKekurangan);
             this.Controls.Add(panel);
             this.ClientSize = new Size(900, 400);
             this.Name = "GlobalKekuranganForm";
             this.Text = "Rekap Piutang";
-            this.Load += (s, e) =>
-            {
-                tahunAjaranCombo.Items.AddRange(new KelasClass().GetTahunAjaran().ToArray());
-                tahunAjaranCombo.SelectedItem = VarGlobal.TahunAjaran;
-            };
+            this.Load += (s, e) => Tampilan.PilihTahun(tahunAjaranCombo);
         }
     }
 

@@ -1,6 +1,7 @@
 using Dapper;
 using MySqlConnector;
 using PembayaranSekolah.Class;
+using PembayaranSekolah.Forms;
 using System;
 using System.Drawing;
 using System.Linq;
@@ -40,9 +41,8 @@ namespace PembayaranSekolah.Report
         {
             this.tanggalDtp = new DateTimePicker() { Name = "tanggalDtp", Width = 200 };
             this.totalLbl = new Label() { Name = "totalLbl", AutoSize = true, Margin = new Padding(20, 7, 3, 0) };
-            this.dgJurnal = new DataGridView() { Name = "dgJurnal", Dock = DockStyle.Fill, ReadOnly = true, AllowUserToAddRows = false, AutoSizeColumnsMode = DataGridViewAutoSizeColumnsMode.Fill };
-            FlowLayoutPanel panel = new FlowLayoutPanel() { Dock = DockStyle.Top, AutoSize = true };
-            panel.Controls.AddRange(new Control[] { new Label() { Text = "Tanggal", AutoSize = true, Margin = new Padding(3, 7, 3, 0) }, this.tanggalDtp, this.totalLbl });
+            this.dgJurnal = Tampilan.Grid("dgJurnal");
+            FlowLayoutPanel panel = Tampilan.Baris(Tampilan.Judul("Tanggal"), this.tanggalDtp, this.totalLbl);
             this.tanggalDtp.ValueChanged += (s, e) => LoadJurnal();
             this.Controls.Add(this.dgJurnal);
             this.Controls.Add(panel);

@@ -1,4 +1,5 @@
 using PembayaranSekolah.Class;
+using PembayaranSekolah.Forms;
 using System;
 using System.Drawing;
 using System.Linq;
@@ -37,11 +38,9 @@ namespace PembayaranSekolah.Report
             this.sampaiDtp = new DateTimePicker() { Name = "sampaiDtp", Width = 200 };
             this.tampilBtn = new Button() { Name = "tampilBtn", Text = "Tampilkan", AutoSize = true };
             this.totalLbl = new Label() { Name = "totalLbl", AutoSize = true, Margin = new Padding(20, 7, 3, 0) };
-            this.dgPendapatan = new DataGridView() { Name = "dgPendapatan", Dock = DockStyle.Fill, ReadOnly = true, AllowUserToAddRows = false, AutoSizeColumnsMode = DataGridViewAutoSizeColumnsMode.Fill };
-            FlowLayoutPanel panel = new FlowLayoutPanel() { Dock = DockStyle.Top, AutoSize = true };
-            panel.Controls.AddRange(new Control[] {
-                new Label() { Text = "Dari", AutoSize = true, Margin = new Padding(3, 7, 3, 0) }, this.dariDtp,
-                new Label() { Text = "Sampai", AutoSize = true, Margin = new Padding(3, 7, 3, 0) }, this.sampaiDtp, this.tampilBtn, this.totalLbl });
+            this.dgPendapatan = Tampilan.Grid("dgPendapatan");
+            FlowLayoutPanel panel = Tampilan.Baris(Tampilan.Judul("Dari"), this.dariDtp,
+                Tampilan.Judul("Sampai"), this.sampaiDtp, this.tampilBtn, this.totalLbl);
             this.tampilBtn.Click += new EventHandler(this.tampilBtn_Click);
             this.Controls.Add(this.dgPendapatan);
             this.Controls.Add(panel);

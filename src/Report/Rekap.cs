@@ -1,4 +1,5 @@
 using PembayaranSekolah.Class;
+using PembayaranSekolah.Forms;
 using System;
 using System.Drawing;
 using System.Windows.Forms;
@@ -22,9 +23,8 @@ namespace PembayaranSekolah.Report
         private void InitializeComponent()
         {
             this.tahunAjaranCombo = new ComboBox() { Name = "tahunAjaranCombo", DropDownStyle = ComboBoxStyle.DropDownList, DisplayMember = "tahun_ajaran", ValueMember = "tahun_ajaran", Width = 130 };
-            this.dgRekap = new DataGridView() { Name = "dgRekap", Dock = DockStyle.Fill, ReadOnly = true, AllowUserToAddRows = false, AutoSizeColumnsMode = DataGridViewAutoSizeColumnsMode.Fill };
-            FlowLayoutPanel panel = new FlowLayoutPanel() { Dock = DockStyle.Top, AutoSize = true };
-            panel.Controls.AddRange(new Control[] { new Label() { Text = "Tahun Ajaran", AutoSize = true, Margin = new Padding(3, 7, 3, 0) }, this.tahunAjaranCombo });
+            this.dgRekap = Tampilan.Grid("dgRekap");
+            FlowLayoutPanel panel = Tampilan.Baris(Tampilan.Judul("Tahun Ajaran"), this.tahunAjaranCombo);
             this.tahunAjaranCombo.SelectedIndexChanged += (s, e) => dgRekap.DataSource = rekapClass.GetRekapDT(tahunAjaranCombo.SelectedValue as string);
             this.Controls.Add(this.dgRekap);
             this.Controls.Add(panel);

@@ -1,4 +1,5 @@
 using PembayaranSekolah.Class;
+using PembayaranSekolah.Forms;
 using System;
 using System.Drawing;
 using System.Linq;
@@ -13,7 +14,6 @@ namespace PembayaranSekolah.Report
     public class RekapKalendar : Form
     {
         private static readonly int[] Bulans = { 7, 8, 9, 10, 11, 12, 1, 2, 3, 4, 5, 6 };
-        private KelasClass kelasClass = new KelasClass();
         private ComboBox tahunAjaranCombo;
         private ComboBox kelasCombo;
         private DataGridView dgKalendar;
@@ -40,25 +40,18 @@ namespace PembayaranSekolah.Report
         {
             this.tahunAjaranCombo = new ComboBox() { Name = "tahunAjaranCombo", DropDownStyle = ComboBoxStyle.DropDownList, Width = 130 };
             this.kelasCombo = new ComboBox() { Name = "kelasCombo", DropDownStyle = ComboBoxStyle.DropDownList, DisplayMember = "kelas", ValueMember = "id_kelas" };
-            this.dgKalendar = new DataGridView() { Name = "dgKalendar", Dock = DockStyle.Fill, ReadOnly = true, AllowUserToAddRows = false };
+            this.dgKalendar = Tampilan.Grid("dgKalendar");
             foreach (string kolom in new[] { "No Induk", "Nama", "Juli", "Agustus", "September", "Oktober", "Nopember", "Desember", "Januari", "Februari", "Maret", "April", "Mei", "Juni" })
                 this.dgKalendar.Columns.Add(kolom, kolom);
-            FlowLayoutPanel panel = new FlowLayoutPanel() { Dock = DockStyle.Top, AutoSize = true };
-            panel.Controls.AddRange(new Control[] {
-                new Label() { Text = "Tahun Ajaran", AutoSize = true, Margin = new Padding(3, 7, 3, 0) }, this.tahunAjaranCombo,
-                new Label() { Text = "Kelas", AutoSize = true, Margin = new Padding(3, 7, 3, 0) }, this.kelasCombo });
-            this.tahunAjaranCombo.SelectedIndexChanged += (s, e) => kelasCombo.DataSource = kelasClass.GetKelas(tahunAjaranCombo.Text);
+            FlowLayoutPanel panel = Tampilan.Baris(Tampilan.Judul("Tahun Ajaran"), this.tahunAjaranCombo,
+                Tampilan.Judul("Kelas"), this.kelasCombo);
             this.kelasCombo.SelectedIndexChanged += new EventHandler(this.kelasCombo_SelectedIndexChanged);
             this.Controls.Add(this.dgKalendar);
             this.Controls.Add(panel);
             this.ClientSize = new Size(1200, 450);
             this.Name = "RekapKalendar";
             this.Text = "Rekap Kelas";
-            this.Load += (s, e) =>
-            {
-                tahunAjaranCombo.Items.AddRange(kelasClass.GetTahunAjaran().ToArray());
-                tahunAjaranCombo.SelectedItem = VarGlobal.TahunAjaran;
-            };
+            this.Load += (s, e) => Tampilan.PilihTahun(tahunAjaranCombo, kelasCombo);
         }
     }
 }

@@ -1,4 +1,5 @@
 using PembayaranSekolah.Class;
+using PembayaranSekolah.Forms;
 using System;
 using System.Drawing;
 using System.Linq;
@@ -11,7 +12,6 @@ namespace PembayaranSekolah.Report
     /// </summary>
     public class ReportTabungan : Form
     {
-        private KelasClass kelasClass = new KelasClass();
         private ComboBox tahunAjaranCombo;
         private ComboBox kelasCombo;
         private DataGridView dgTabungan;
@@ -37,23 +37,16 @@ namespace PembayaranSekolah.Report
             this.tahunAjaranCombo = new ComboBox() { Name = "tahunAjaranCombo", DropDownStyle = ComboBoxStyle.DropDownList, Width = 130 };
             this.kelasCombo = new ComboBox() { Name = "kelasCombo", DropDownStyle = ComboBoxStyle.DropDownList, DisplayMember = "kelas", ValueMember = "id_kelas" };
             this.totalLbl = new Label() { Name = "totalLbl", AutoSize = true, Margin = new Padding(20, 7, 3, 0) };
-            this.dgTabungan = new DataGridView() { Name = "dgTabungan", Dock = DockStyle.Fill, ReadOnly = true, AllowUserToAddRows = false, AutoSizeColumnsMode = DataGridViewAutoSizeColumnsMode.Fill };
-            FlowLayoutPanel panel = new FlowLayoutPanel() { Dock = DockStyle.Top, AutoSize = true };
-            panel.Controls.AddRange(new Control[] {
-                new Label() { Text = "Tahun Ajaran", AutoSize = true, Margin = new Padding(3, 7, 3, 0) }, this.tahunAjaranCombo,
-                new Label() { Text = "Kelas", AutoSize = true, Margin = new Padding(3, 7, 3, 0) }, this.kelasCombo, this.totalLbl });
-            this.tahunAjaranCombo.SelectedIndexChanged += (s, e) => kelasCombo.DataSource = kelasClass.GetKelas(tahunAjaranCombo.Text);
+            this.dgTabungan = Tampilan.Grid("dgTabungan");
+            FlowLayoutPanel panel = Tampilan.Baris(Tampilan.Judul("Tahun Ajaran"), this.tahunAjaranCombo,
+                Tampilan.Judul("Kelas"), this.kelasCombo, this.totalLbl);
             this.kelasCombo.SelectedIndexChanged += new EventHandler(this.kelasCombo_SelectedIndexChanged);
             this.Controls.Add(this.dgTabungan);
             this.Controls.Add(panel);
             this.ClientSize = new Size(800, 450);
             this.Name = "ReportTabungan";
             this.Text = "Laporan Tabungan per Kelas";
-            this.Load += (s, e) =>
-            {
-                tahunAjaranCombo.Items.AddRange(kelasClass.GetTahunAjaran().ToArray());
-                tahunAjaranCombo.SelectedItem = VarGlobal.TahunAjaran;
-            };
+            this.Load += (s, e) => Tampilan.PilihTahun(tahunAjaranCombo, kelasCombo);
         }
     }
 }

@@ -98,14 +98,12 @@ namespace PembayaranSekolah.Forms.Kelas
             this.hapusBtn = new Button() { Name = "hapusBtn", Text = "Hapus" };
             this.tahunTujuanCombo = new ComboBox() { Name = "tahunTujuanCombo", DropDownStyle = ComboBoxStyle.DropDownList, Width = 130 };
             this.copyBtn = new Button() { Name = "copyBtn", Text = "Copy Kelas", AutoSize = true };
-            this.dgKelas = new DataGridView() { Name = "dgKelas", Dock = DockStyle.Fill, ReadOnly = true, AllowUserToAddRows = false, SelectionMode = DataGridViewSelectionMode.FullRowSelect, AutoSizeColumnsMode = DataGridViewAutoSizeColumnsMode.Fill };
-            FlowLayoutPanel panel = new FlowLayoutPanel() { Dock = DockStyle.Top, AutoSize = true };
-            panel.Controls.AddRange(new Control[] {
-                new Label() { Text = "Tahun Ajaran", AutoSize = true, Margin = new Padding(3, 7, 3, 0) }, this.tahunAjaranCombo,
-                new Label() { Text = "Kelas", AutoSize = true, Margin = new Padding(3, 7, 3, 0) }, this.kelasTxt,
-                new Label() { Text = "Tingkat", AutoSize = true, Margin = new Padding(3, 7, 3, 0) }, this.tingkatNum,
+            this.dgKelas = Tampilan.Grid("dgKelas");
+            FlowLayoutPanel panel = Tampilan.Baris(Tampilan.Judul("Tahun Ajaran"), this.tahunAjaranCombo,
+                Tampilan.Judul("Kelas"), this.kelasTxt,
+                Tampilan.Judul("Tingkat"), this.tingkatNum,
                 this.tambahBtn, this.ubahBtn, this.hapusBtn,
-                new Label() { Text = "Ke Tahun Ajaran", AutoSize = true, Margin = new Padding(3, 7, 3, 0) }, this.tahunTujuanCombo, this.copyBtn });
+                Tampilan.Judul("Ke Tahun Ajaran"), this.tahunTujuanCombo, this.copyBtn);
             this.tahunAjaranCombo.SelectedIndexChanged += (s, e) => LoadKelas();
             this.dgKelas.SelectionChanged += new EventHandler(this.dgKelas_SelectionChanged);
             this.tambahBtn.Click += new EventHandler(this.tambahBtn_Click);

@@ -154,11 +154,9 @@ namespace PembayaranSekolah.Forms.Kelas
             this.cariTxt = new TextBox() { Name = "cariTxt", Width = 200 };
             this.cariBtn = new Button() { Name = "cariBtn", Text = "Cari" };
             this.kelasFilterCombo = new ComboBox() { Name = "kelasFilterCombo", DropDownStyle = ComboBoxStyle.DropDownList, DisplayMember = "kelas", ValueMember = "id_kelas" };
-            FlowLayoutPanel cariPanel = new FlowLayoutPanel() { Dock = DockStyle.Top, AutoSize = true };
-            cariPanel.Controls.AddRange(new Control[] {
-                new Label() { Text = "Cari", AutoSize = true, Margin = new Padding(3, 7, 3, 0) }, this.cariTxt, this.cariBtn,
-                new Label() { Text = "Kelas", AutoSize = true, Margin = new Padding(3, 7, 3, 0) }, this.kelasFilterCombo, this.baruBtn, this.simpanBtn });
-            this.dgSiswa = new DataGridView() { Name = "dgSiswa", Dock = DockStyle.Fill, ReadOnly = true, AllowUserToAddRows = false, SelectionMode = DataGridViewSelectionMode.FullRowSelect };
+            FlowLayoutPanel cariPanel = Tampilan.Baris(Tampilan.Judul("Cari"), this.cariTxt, this.cariBtn,
+                Tampilan.Judul("Kelas"), this.kelasFilterCombo, this.baruBtn, this.simpanBtn);
+            this.dgSiswa = Tampilan.Grid("dgSiswa");
             this.baruBtn.Click += (s, e) => Kosong();
             this.simpanBtn.Click += new EventHandler(this.simpanBtn_Click);
             this.cariBtn.Click += (s, e) => { kelasFilterCombo.SelectedIndex = -1; LoadSiswa(); };

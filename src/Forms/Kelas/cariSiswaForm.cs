@@ -47,7 +47,7 @@ namespace PembayaranSekolah.Forms.Kelas
         private void InitializeComponent()
         {
             this.cariTxt = new TextBox() { Name = "cariTxt", Dock = DockStyle.Top };
-            this.dgSiswa = new DataGridView() { Name = "dgSiswa", Dock = DockStyle.Fill, ReadOnly = true, AllowUserToAddRows = false, SelectionMode = DataGridViewSelectionMode.FullRowSelect };
+            this.dgSiswa = Tampilan.Grid("dgSiswa");
             this.cariTxt.TextChanged += (s, e) => Cari();
             this.dgSiswa.CellDoubleClick += (s, e) => Pilih();
             this.dgSiswa.KeyDown += new KeyEventHandler(this.dgSiswa_KeyDown);

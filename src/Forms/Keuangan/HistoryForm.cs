@@ -35,9 +35,8 @@ namespace PembayaranSekolah.Forms.Keuangan
         {
             this.cariBtn = new Button() { Name = "cariBtn", Text = "Cari Siswa", AutoSize = true };
             this.namaLbl = new Label() { Name = "namaLbl", AutoSize = true, Margin = new Padding(3, 7, 3, 0) };
-            this.dgHistory = new DataGridView() { Name = "dgHistory", Dock = DockStyle.Fill, ReadOnly = true, AllowUserToAddRows = false, AutoSizeColumnsMode = DataGridViewAutoSizeColumnsMode.Fill };
-            FlowLayoutPanel panel = new FlowLayoutPanel() { Dock = DockStyle.Top, AutoSize = true };
-            panel.Controls.AddRange(new Control[] { this.cariBtn, this.namaLbl });
+            this.dgHistory = Tampilan.Grid("dgHistory");
+            FlowLayoutPanel panel = Tampilan.Baris(this.cariBtn, this.namaLbl);
             this.cariBtn.Click += new EventHandler(this.cariBtn_Click);
             this.Controls.Add(this.dgHistory);
             this.Controls.Add(panel);

@@ -78,18 +78,15 @@ namespace PembayaranSekolah.Forms.Keuangan
 
         private void InitializeComponent()
         {
-            DataGridView Grid(string nama) => new DataGridView() { Name = nama, Dock = DockStyle.Fill, ReadOnly = true, AllowUserToAddRows = false, SelectionMode = DataGridViewSelectionMode.FullRowSelect, AutoSizeColumnsMode = DataGridViewAutoSizeColumnsMode.Fill };
-            this.dgAkun = Grid("dgAkun");
-            this.dgSetting = Grid("dgSetting");
+            this.dgAkun = Tampilan.Grid("dgAkun");
+            this.dgSetting = Tampilan.Grid("dgSetting");
             this.namaAkunTxt = new TextBox() { Name = "namaAkunTxt", Width = 200 };
             this.tambahAkunBtn = new Button() { Name = "tambahAkunBtn", Text = "Tambah Kas", AutoSize = true };
             this.ubahAkunBtn = new Button() { Name = "ubahAkunBtn", Text = "Ubah Kas", AutoSize = true };
             this.tambahItemBtn = new Button() { Name = "tambahItemBtn", Text = "Tambah Item", AutoSize = true };
             this.ubahItemBtn = new Button() { Name = "ubahItemBtn", Text = "Ubah Item", AutoSize = true };
-            FlowLayoutPanel akunPanel = new FlowLayoutPanel() { Dock = DockStyle.Top, AutoSize = true };
-            akunPanel.Controls.AddRange(new Control[] { new Label() { Text = "Nama Kas", AutoSize = true, Margin = new Padding(3, 7, 3, 0) }, this.namaAkunTxt, this.tambahAkunBtn, this.ubahAkunBtn });
-            FlowLayoutPanel itemPanel = new FlowLayoutPanel() { Dock = DockStyle.Top, AutoSize = true };
-            itemPanel.Controls.AddRange(new Control[] { new Label() { Text = "Item Pendapatan", AutoSize = true, Margin = new Padding(3, 7, 3, 0) }, this.tambahItemBtn, this.ubahItemBtn });
+            FlowLayoutPanel akunPanel = Tampilan.Baris(Tampilan.Judul("Nama Kas"), this.namaAkunTxt, this.tambahAkunBtn, this.ubahAkunBtn);
+            FlowLayoutPanel itemPanel = Tampilan.Baris(Tampilan.Judul("Item Pendapatan"), this.tambahItemBtn, this.ubahItemBtn);
             SplitContainer split = new SplitContainer() { Dock = DockStyle.Fill };
             split.Panel1.Controls.Add(this.dgAkun);
             split.Panel1.Controls.Add(akunPanel);

@@ -15,7 +15,6 @@ namespace PembayaranSekolah.Forms.Keuangan
     public class pengaturanTarifForm : Form
     {
         private KasSekolah kas = new KasSekolah();
-        private KelasClass kelasClass = new KelasClass();
         private SiswaClass siswaClass = new SiswaClass();
         private ComboBox tahunAjaranCombo;
         private ComboBox kelasCombo;
@@ -28,17 +27,6 @@ namespace PembayaranSekolah.Forms.Keuangan
         public pengaturanTarifForm()
         {
             InitializeComponent();
-        }
-
-        private void pengaturanTarifForm_Load(object sender, EventArgs e)
-        {
-            tahunAjaranCombo.Items.AddRange(kelasClass.GetTahunAjaran().ToArray());
-            tahunAjaranCombo.SelectedItem = VarGlobal.TahunAjaran;
-        }
-
-        private void tahunAjaranCombo_SelectedIndexChanged(object sender, EventArgs e)
-        {
-            kelasCombo.DataSource = kelasClass.GetKelas(tahunAjaranCombo.Text);
         }
 
         private void kelasCombo_SelectedIndexChanged(object sender, EventArgs e)
@@ -170,15 +158,12 @@ namespace PembayaranSekolah.Forms.Keuangan
             this.siswaCombo = new ComboBox() { Name = "siswaCombo", DropDownStyle = ComboBoxStyle.DropDownList, DisplayMember = "nama_siswa", Width = 200 };
             this.simpanKelasBtn = new Button() { Name = "simpanKelasBtn", Text = "Simpan Untuk Kelas", AutoSize = true };
             this.simpanSiswaBtn = new Button() { Name = "simpanSiswaBtn", Text = "Simpan Untuk Siswa", AutoSize = true };
-            FlowLayoutPanel panel = new FlowLayoutPanel() { Dock = DockStyle.Top, AutoSize = true };
-            panel.Controls.AddRange(new Control[] {
-                new Label() { Text = "Tahun Ajaran", AutoSize = true, Margin = new Padding(3, 7, 3, 0) }, this.tahunAjaranCombo,
-                new Label() { Text = "Kelas", AutoSize = true, Margin = new Padding(3, 7, 3, 0) }, this.kelasCombo, this.simpanKelasBtn,
-                new Label() { Text = "Siswa", AutoSize = true, Margin = new Padding(3, 7, 3, 0) }, this.siswaCombo, this.simpanSiswaBtn });
+            FlowLayoutPanel panel = Tampilan.Baris(Tampilan.Judul("Tahun Ajaran"), this.tahunAjaranCombo,
+                Tampilan.Judul("Kelas"), this.kelasCombo, this.simpanKelasBtn,
+                Tampilan.Judul("Siswa"), this.siswaCombo, this.simpanSiswaBtn);
             SplitContainer split = new SplitContainer() { Dock = DockStyle.Fill, Orientation = Orientation.Horizontal };
             split.Panel1.Controls.Add(this.dgBulanan);
             split.Panel2.Controls.Add(this.dgNonBulanan);
-            this.tahunAjaranCombo.SelectedIndexChanged += new EventHandler(this.tahunAjaranCombo_SelectedIndexChanged);
             this.kelasCombo.SelectedIndexChanged += new EventHandler(this.kelasCombo_SelectedIndexChanged);
             this.simpanKelasBtn.Click += new EventHandler(this.simpanKelasBtn_Click);
             this.simpanSiswaBtn.Click += new EventHandler(this.simpanSiswaBtn_Click);
@@ -187,7 +172,7 @@ namespace PembayaranSekolah.Forms.Keuangan
             this.ClientSize = new Size(1200, 520);
             this.Name = "pengaturanTarifForm";
             this.Text = "Pengaturan Kas / Kelas";
-            this.Load += new EventHandler(this.pengaturanTarifForm_Load);
+            this.Load += (s, e) => Tampilan.PilihTahun(tahunAjaranCombo, kelasCombo);
         }
     }
 }
