@@ -100,6 +100,8 @@ namespace PembayaranSekolah.Tests
                 kelas.SelectedIndex = 0;
                 Ui.Get<Button>(form, "semuaLulusBtn").PerformClick();
                 Ui.Get<Button>(form, "luluskanBtn").PerformClick();
+                // The last year has no following one; choosing it must not fail.
+                tahunUpDown.SelectedIndex = tahunUpDown.Items.Count - 1;
                 form.Close();
             });
             Assert.Equal("Data Kelulusan Berhasil DiSimpan", Ui.Messages[0]);

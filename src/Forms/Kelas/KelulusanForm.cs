@@ -62,8 +62,10 @@ namespace PembayaranSekolah.Forms.Kelas
         {
             GetKelasPerAjaran(tahun_ajaranUpDown.Text);
             // The following school year is the item after the chosen one. This relies on
-            // GetTahunAjaran filling both lists with the same years in the same order.
-            tahunAjaranNext.SelectedIndex = tahun_ajaranUpDown.SelectedIndex + 1;
+            // GetTahunAjaran filling both lists with the same years in the same order. On the last
+            // year there is no next item, so the following year is left unchanged.
+            if (tahun_ajaranUpDown.SelectedIndex + 1 < tahunAjaranNext.Items.Count)
+                tahunAjaranNext.SelectedIndex = tahun_ajaranUpDown.SelectedIndex + 1;
         }
 
         private void GetKelasPerAjaran(string tahunAjaran)
