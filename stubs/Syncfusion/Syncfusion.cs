@@ -208,9 +208,9 @@ namespace Syncfusion.Windows.Forms.Tools
             {
                 string s = Text.Replace("Rp", "").Trim();
                 decimal value;
-                return decimal.TryParse(s, NumberStyles.Number, CultureInfo.InvariantCulture, out value) ? value : 0;
+                return decimal.TryParse(s, NumberStyles.Number, CultureInfo.CurrentCulture, out value) ? value : 0;
             }
-            set { Text = "Rp" + value.ToString("N" + CurrencyDecimalDigits, CultureInfo.InvariantCulture); }
+            set { Text = "Rp" + value.ToString("N" + CurrencyDecimalDigits, CultureInfo.CurrentCulture); }
         }
 
         public void BeginInit() { }
