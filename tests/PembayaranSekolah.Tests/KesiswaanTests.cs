@@ -132,5 +132,32 @@ namespace PembayaranSekolah.Tests
             });
             Assert.Equal(2, Db.Scalar<int>("SELECT COUNT(*) FROM tb_siswa WHERE nama_siswa IN ('Naik Satu','Naik Dua') AND id_kelas=@id", new { id = idTujuan }));
         }
+        [Fact]
+        public void PindahKelas_tujuan_pada_tahun_ajaran_yang_sama()
+        {
+            string tahun = Db.TahunAktif(2038);
+            Db.Kelas(tahun, "7P", 7, "Pindah Satu");
+            string idTujuan = Db.Kelas(tahun, "7Q", 7);
+            Ui.Reset();
+            Ui.Answer(DialogResult.Yes); Ui.Answer();
+            Ui.Run(() =>
+            {
+                var form = new NaikKelasForm { oKelas = "pindah" };
+                form.Show();
+                var sekarang = Ui.Get<DomainUpDownExt>(form, "tahun_ajaranNow");
+                var tujuan = Ui.Get<DomainUpDownExt>(form, "tahunAjaranNext");
+                Assert.Equal(tahun, tujuan.Text);
+                sekarang.SelectedIndex = sekarang.Items.IndexOf(tahun);
+                tujuan.SelectedIndex = tujuan.Items.IndexOf(tahun);
+                Ui.Get<ComboBox>(form, "KelasSekarangCombo").SelectedItem = "7P";
+                Ui.Get<ComboBox>(form, "KelasNaikCombo").SelectedItem = "7Q";
+                Ui.Get<DataGridView>(form, "dgKelas").CurrentCell = Ui.Get<DataGridView>(form, "dgKelas")[0, 0];
+                Ui.Get<Button>(form, "lulusBtn").PerformClick();
+                Assert.Equal("Pindah Kelas", Ui.Get<Button>(form, "lulusBtn").Text);
+                Ui.Get<Button>(form, "luluskanBtn").PerformClick();
+                form.Close();
+            });
+            Assert.Equal(idTujuan, Db.Scalar<string>("SELECT id_kelas FROM tb_siswa WHERE nama_siswa='Pindah Satu'"));
+        }
     }
 }
