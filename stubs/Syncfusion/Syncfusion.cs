@@ -246,7 +246,6 @@ namespace Syncfusion.Windows.Forms.Tools
 
     public class AutoCompleteColumn
     {
-        public string Name { get; set; }
         public bool Visible { get; set; } = true;
         public int MinColumnWidth { get; set; }
     }
@@ -286,9 +285,9 @@ namespace Syncfusion.Windows.Forms.Tools
         {
             Columns.Clear();
             if (DataSource is DataTable table)
-                foreach (DataColumn c in table.Columns) Columns.Add(new AutoCompleteColumn { Name = c.ColumnName });
+                foreach (DataColumn c in table.Columns) Columns.Add(new AutoCompleteColumn());
             else if (ElementType() is Type type)
-                foreach (var p in type.GetProperties()) Columns.Add(new AutoCompleteColumn { Name = p.Name });
+                foreach (var p in type.GetProperties()) Columns.Add(new AutoCompleteColumn());
         }
 
         public void SetAutoComplete(Control control, AutoCompleteModes mode)
