@@ -112,7 +112,7 @@ namespace PembayaranSekolah
         /// </summary>
         private void mnKelulusan_Click(object sender, EventArgs e)
         {
-            KelulusanForm kelulusanForm = new KelulusanForm();
+            using KelulusanForm kelulusanForm = new KelulusanForm();
             kelulusanForm.ShowDialog();
         }
 
@@ -127,7 +127,7 @@ namespace PembayaranSekolah
         /// </summary>
         private void mnKenaikan_Click(object sender, EventArgs e)
         {
-            NaikKelasForm naikKelasForm = new NaikKelasForm();
+            using NaikKelasForm naikKelasForm = new NaikKelasForm();
             // Set before ShowDialog, because ShowDialog blocks until the dialog closes.
             naikKelasForm.oKelas = "naik";
             // The caption is copied from the ribbon button, so renaming the button also renames
@@ -138,7 +138,7 @@ namespace PembayaranSekolah
 
         private void mnPindahKelas_Click(object sender, EventArgs e)
         {
-            NaikKelasForm naikKelasForm = new NaikKelasForm();
+            using NaikKelasForm naikKelasForm = new NaikKelasForm();
             naikKelasForm.oKelas = "pindah";
             naikKelasForm.Text = this.mnPindahKelas.Text;
             naikKelasForm.ShowDialog();
@@ -146,7 +146,7 @@ namespace PembayaranSekolah
 
         private void mnTinggalKelas_Click(object sender, EventArgs e)
         {
-            NaikKelasForm naikKelasForm = new NaikKelasForm();
+            using NaikKelasForm naikKelasForm = new NaikKelasForm();
             naikKelasForm.oKelas = "tinggal";
             naikKelasForm.Text = this.mnTinggalKelas.Text;
             naikKelasForm.ShowDialog();
@@ -171,7 +171,7 @@ namespace PembayaranSekolah
 
         private void mnPembayaran_Click(object sender, EventArgs e)
         {
-            PembayaranForm pembayaranForm = new PembayaranForm();
+            using PembayaranForm pembayaranForm = new PembayaranForm();
             // Keeps the payment dialog from getting its own taskbar entry next to the main window.
             pembayaranForm.ShowInTaskbar = false;
             pembayaranForm.ShowDialog();
@@ -179,13 +179,14 @@ namespace PembayaranSekolah
 
         private void mnBackup_Click(object sender, EventArgs e)
         {
-            backupForm backupForm = new backupForm();
+            using backupForm backupForm = new backupForm();
             backupForm.ShowDialog();
         }
 
         private void msTerimaUang_Click(object sender, EventArgs e)
         {
-            new PendapatanForm().ShowDialog();
+            using PendapatanForm pendapatanForm = new PendapatanForm();
+            pendapatanForm.ShowDialog();
         }
 
         private void mnPiutang_Click(object sender, EventArgs e)
@@ -229,7 +230,7 @@ namespace PembayaranSekolah
 
         private void tahunAjaranTools_Click(object sender, EventArgs e)
         {
-            TahunAjaranForm tahunAjaranForm = new TahunAjaranForm();
+            using TahunAjaranForm tahunAjaranForm = new TahunAjaranForm();
             tahunAjaranForm.ShowDialog();
         }
 
@@ -247,7 +248,7 @@ namespace PembayaranSekolah
 
         private void tsBOs_Click(object sender, EventArgs e)
         {
-            BosForm bosForm = new BosForm();
+            using BosForm bosForm = new BosForm();
             bosForm.ShowDialog();
         }
 

@@ -1,3 +1,5 @@
+using System.Collections.Generic;
+
 namespace PembayaranSekolah.Class
 {
     static class VarGlobal
@@ -9,5 +11,18 @@ namespace PembayaranSekolah.Class
         public static int tahun { get; set; }
         public static string TahunAjaran { get; set; }
         public static string NextTahunAjaran { get; set; }
+
+        /// <summary>
+        /// TahunAjaran becomes the active year of tb_tahun_ajaran and NextTahunAjaran the year
+        /// listed after it ("" on the last one); read at login and after a new active year is set.
+        /// </summary>
+        public static void IsiTahunAjaran()
+        {
+            KelasClass kelasClass = new KelasClass();
+            TahunAjaran = kelasClass.GetTahunAjaranNow();
+            List<string> tahunAjarans = kelasClass.GetTahunAjaran();
+            int index = tahunAjarans.IndexOf(TahunAjaran);
+            NextTahunAjaran = index >= 0 && index + 1 < tahunAjarans.Count ? tahunAjarans[index + 1] : "";
+        }
     }
 }

@@ -27,6 +27,12 @@ namespace PembayaranSekolah.Class
             return file;
         }
 
+        public string Pesan { get; set; }
+
+        /// <summary>
+        /// MySqlBackup does not throw when a statement of the file fails: it keeps the error in
+        /// LastError, and Pesan tells it instead of "Restore selesai".
+        /// </summary>
         public void RestoreDatabase(string file)
         {
             using (var connection = new MySqlConnection(VarGlobal.Constring))
@@ -35,6 +41,7 @@ namespace PembayaranSekolah.Class
             {
                 connection.Open();
                 backup.ImportFromFile(file);
+                Pesan = backup.LastError == null ? "Restore selesai" : "Restore gagal: " + backup.LastError.Message;
             }
         }
     }

@@ -1,5 +1,4 @@
 using System;
-using System.Collections.Generic;
 using System.Configuration;
 using System.Windows.Forms;
 using PembayaranSekolah.Class;
@@ -34,11 +33,7 @@ namespace PembayaranSekolah.Forms
                 return;
             }
             VarGlobal.Constring = constring;
-            KelasClass kelasClass = new KelasClass();
-            VarGlobal.TahunAjaran = kelasClass.GetTahunAjaranNow();
-            List<string> tahunAjarans = kelasClass.GetTahunAjaran();
-            int index = tahunAjarans.IndexOf(VarGlobal.TahunAjaran);
-            VarGlobal.NextTahunAjaran = index >= 0 && index + 1 < tahunAjarans.Count ? tahunAjarans[index + 1] : "";
+            VarGlobal.IsiTahunAjaran();
             VarGlobal.Backup = ConfigurationManager.AppSettings["Backup"];
             DialogResult = DialogResult.OK;
         }

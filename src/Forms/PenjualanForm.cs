@@ -125,6 +125,7 @@ namespace PembayaranSekolah.Forms {
                     long harga = Convert.ToInt32(dgJual[c_harga.Index, e.RowIndex].Value);
                     long subtotal = qty * harga;
                     dgJual[c_subtotal.Index, e.RowIndex].Value = subtotal;
+                    HitungTotal();
                 }
             }
         }
@@ -257,6 +258,7 @@ namespace PembayaranSekolah.Forms {
 
                 NamaYangBeli.Focus();
                 dgJual.Rows.Clear();
+                HitungTotal();
                 // The grid was cleared just above, so the receipt is built from p and dt, not from
                 // the rows. NamaYangBeli and kelasTxt are not cleared, so the receipt still shows
                 // the buyer.

@@ -68,6 +68,7 @@ namespace PembayaranSekolah.Forms
                     connection.Execute("update tb_tahun_ajaran set aktif='Y' WHERE tahun_ajaran=@tahun",
                         new { tahun = this.tahun_ajaranUpDown.Text }, transaction);
                     transaction.Commit();
+                    VarGlobal.IsiTahunAjaran();
                     MessageBox.Show("Data tahun Ajaran tersimpan");
                 }
                 catch (MySqlException ex)

@@ -35,7 +35,13 @@ namespace PembayaranSekolah.Forms
         {
             KelasClass kelasClass = new KelasClass();
             if (kelasCombo != null)
-                tahunAjaranCombo.SelectedIndexChanged += (s, e) => kelasCombo.DataSource = kelasClass.GetKelas(tahunAjaranCombo.Text);
+                tahunAjaranCombo.SelectedIndexChanged += (s, e) =>
+                {
+                    // The chosen class is let go first: under Mono a class box emptied by a year
+                    // without classes raises no SelectedIndexChanged.
+                    kelasCombo.SelectedIndex = -1;
+                    kelasCombo.DataSource = kelasClass.GetKelas(tahunAjaranCombo.Text);
+                };
             tahunAjaranCombo.Items.AddRange(kelasClass.GetTahunAjaran().ToArray());
             tahunAjaranCombo.SelectedItem = VarGlobal.TahunAjaran;
         }

@@ -281,6 +281,7 @@ namespace PembayaranSekolah.Forms
             this.textBoxExt1.Name = "textBoxExt1";
             this.textBoxExt1.Size = new System.Drawing.Size(330, 23);
             this.textBoxExt1.TabIndex = 10;
+            this.textBoxExt1.TextChanged += new System.EventHandler(this.textBoxExt1_TextChanged);
             // 
             // contextMenuStrip1
             // 

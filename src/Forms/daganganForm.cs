@@ -92,6 +92,11 @@ namespace PembayaranSekolah.Forms
             this.LoadBarang("");
         }
 
+        private void textBoxExt1_TextChanged(object sender, EventArgs e)
+        {
+            this.LoadBarang(textBoxExt1.Text);
+        }
+
         private void tutupBtn_Click(object sender, EventArgs e)
         {
             this.Dispose();

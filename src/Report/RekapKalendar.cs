@@ -25,9 +25,9 @@ namespace PembayaranSekolah.Report
 
         private void kelasCombo_SelectedIndexChanged(object sender, EventArgs e)
         {
+            dgKalendar.Rows.Clear();
             if (!(kelasCombo.SelectedValue is string idKelas)) return;
             KasSekolah kas = new KasSekolah();
-            dgKalendar.Rows.Clear();
             foreach (var siswa in new SiswaClass().GetSiswa("", idKelas))
             {
                 var tarifs = kas.Pembayaran(siswa.no, tahunAjaranCombo.Text, "Bulanan");

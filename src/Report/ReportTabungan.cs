@@ -1,6 +1,7 @@
 using PembayaranSekolah.Class;
 using PembayaranSekolah.Forms;
 using System;
+using System.Collections.Generic;
 using System.Drawing;
 using System.Linq;
 using System.Windows.Forms;
@@ -24,9 +25,10 @@ namespace PembayaranSekolah.Report
 
         private void kelasCombo_SelectedIndexChanged(object sender, EventArgs e)
         {
-            if (!(kelasCombo.SelectedValue is string idKelas)) return;
             TabunganClass tabunganClass = new TabunganClass();
-            var saldos = new SiswaClass().GetSiswa("", idKelas)
+            // With no class chosen (a year without classes) the grid is empty and the total 0.
+            var siswas = kelasCombo.SelectedValue is string idKelas ? new SiswaClass().GetSiswa("", idKelas) : new List<tb_siswa>();
+            var saldos = siswas
                 .Select(s => new { s.no_induk, s.nama_siswa, saldo = tabunganClass.TotalTabungan(s.no) }).ToList();
             dgTabungan.DataSource = saldos;
             totalLbl.Text = "Total : " + saldos.Sum(s => s.saldo).ToString("N0");

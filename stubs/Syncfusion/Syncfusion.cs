@@ -158,8 +158,29 @@ namespace Syncfusion.Windows.Forms.Tools
     public enum RibbonStyle { Office2016 }
     public enum LauncherStyle { Office2016 }
 
+    /// <summary>
+    /// A label never lower than a line of its text in its font, whatever height the designer gave
+    /// it; its width stays, so it does not run over the control beside it.
+    /// </summary>
     public class AutoLabel : Label
     {
+        protected override void SetBoundsCore(int x, int y, int width, int height, BoundsSpecified specified)
+        {
+            base.SetBoundsCore(x, y, width, Math.Max(height, PreferredHeight), specified);
+        }
+
+        protected override void OnFontChanged(EventArgs e)
+        {
+            base.OnFontChanged(e);
+            SetBoundsCore(Left, Top, Width, Height, BoundsSpecified.Size);
+        }
+
+        protected override void OnTextChanged(EventArgs e)
+        {
+            base.OnTextChanged(e);
+            SetBoundsCore(Left, Top, Width, Height, BoundsSpecified.Size);
+        }
+
         public int DX { get; set; }
         public int DY { get; set; }
         public Control LabeledControl { get; set; }
@@ -220,6 +241,22 @@ namespace Syncfusion.Windows.Forms.Tools
     public class DomainUpDownExt : DomainUpDown, ISupportInitialize
     {
         public Size BeforeTouchSize { get; set; }
+
+        /// <summary>
+        /// Setting the text to one of the items selects that item and raises SelectedItemChanged
+        /// once, as the Windows control does; Mono's DomainUpDown only shows the text.
+        /// </summary>
+        public override string Text
+        {
+            get { return base.Text; }
+            set
+            {
+                int index = Items.IndexOf(value);
+                if (index >= 0 && index != SelectedIndex) SelectedIndex = index;
+                else base.Text = value;
+            }
+        }
+
         public Color BorderColor { get; set; }
         public string ThemeName { get; set; }
         public VisualStyle VisualStyle { get; set; }

@@ -23,7 +23,7 @@ namespace PembayaranSekolah.Tests
         {
             Ui.Reset();
             Ui.Answer(); Ui.Answer(); Ui.Answer();
-            var form = Ui.Run(() => { var f = new daganganForm(); f.Show(); return f; });
+            var form = Ui.Run(() => Ui.Buka("mnBarang_Click"));
             foreach (var (nama, harga, jenis) in new[] { ("Modul Bahasa", 35000m, "MODUL"), ("Seragam Batik", 120000m, "SERAGAM") })
             {
                 Ui.Run(() =>
@@ -46,7 +46,10 @@ namespace PembayaranSekolah.Tests
                 Ui.Get<Button>(form, "simpanBtn").PerformClick();
             });
             Tunggu(() => grid.Rows.Cast<DataGridViewRow>().Any(r => (string)r.Cells[1].Value == "Modul Bahasa" && Convert.ToDecimal(r.Cells[2].Value) == 40000));
-            Ui.Run(() => form.Close());
+            // Cari Barang lists the goods whose name holds the typed text.
+            Ui.Run(() => Ui.Get<TextBoxExt>(form, "textBoxExt1").Text = "Batik");
+            Tunggu(() => grid.Rows.Count > 0 && grid.Rows.Cast<DataGridViewRow>().All(r => ((string)r.Cells[1].Value).Contains("Batik")));
+            Ui.Tutup(form);
             Assert.Equal(new[] { "Data Barang Tersimpan", "Data Barang Tersimpan", "Data Barang Tersimpan" }, Ui.Messages);
             Assert.Equal(1, Db.Scalar<int>("SELECT COUNT(*) FROM tb_barang WHERE item_barang='Modul Bahasa' AND harga_jual=40000 AND jenis='MODUL'"));
             Assert.Equal(1, Db.Scalar<int>("SELECT COUNT(*) FROM tb_barang WHERE item_barang='Seragam Batik' AND harga_jual=120000 AND jenis='SERAGAM'"));
@@ -63,9 +66,9 @@ namespace PembayaranSekolah.Tests
             int cetakSebelum = PembayaranTests.Cetakan().Length;
             Ui.Reset();
             Ui.Answer(); Ui.Answer(DialogResult.Yes); Ui.Answer();
-            var form = Ui.Run(() => { var f = new PenjualanForm(); f.Show(); return f; });
+            var form = Ui.Run(() => Ui.Buka("mnPenjualan_Click"));
             Tunggu(() => Ui.Get<AutoComplete>(form, "aSiswa").DataSource != null && Ui.Get<AutoComplete>(form, "aBarang").DataSource != null);
-            decimal total = 0;
+            var total = new System.Collections.Generic.List<decimal>();
             Ui.Run(() =>
             {
                 KasTests.PilihAuto(Ui.Get<TextBox>(form, "NamaYangBeli"), "Pembeli Satu");
@@ -78,25 +81,28 @@ namespace PembayaranSekolah.Tests
                     Ui.Get<IntegerTextBox>(form, "QtyInt").IntegerValue = qty;
                     Ui.Key(harga, Keys.Enter);
                 }
-                total = Ui.Get<CurrencyTextBox>(form, "totalDec").DecimalValue;
+                // The quantity of the modules is changed in the grid, 2 to 3.
+                Ui.Ketik(Ui.Get<DataGridView>(form, "dgJual"), 2, 0, "3");
+                total.Add(Ui.Get<CurrencyTextBox>(form, "totalDec").DecimalValue);
                 Ui.Get<Button>(form, "sfButton1").PerformClick();
-                form.Close();
+                total.Add(Ui.Get<CurrencyTextBox>(form, "totalDec").DecimalValue);
             });
+            Ui.Tutup(form);
             Assert.Equal("Harga dan Qty Tidak Boleh 0", Ui.Messages[0]);
-            Assert.Equal(175000m, total);
+            Assert.Equal(new[] { 225000m, 0m }, total);
             Assert.Empty(Ui.Unexpected);
             long noJual = Db.Scalar<long>("SELECT MAX(no_penjualan) FROM penjualan");
-            Assert.Equal(175000m, Db.Scalar<decimal>("SELECT total FROM penjualan WHERE no_penjualan=@noJual", new { noJual }));
+            Assert.Equal(225000m, Db.Scalar<decimal>("SELECT total FROM penjualan WHERE no_penjualan=@noJual", new { noJual }));
             Assert.Equal(Db.NoSiswa("Pembeli Satu"), Db.Scalar<int>("SELECT no_siswa FROM penjualan WHERE no_penjualan=@noJual", new { noJual }));
             Assert.Equal(2, Db.Scalar<int>("SELECT COUNT(*) FROM penjualan_dtl WHERE no_penjualan=@noJual", new { noJual }));
             var jurnal = Db.Query<tb_jurnal>("SELECT * FROM tb_jurnal WHERE id_trans=@id ORDER BY no_akun", new { id = noJual.ToString() });
             Assert.Equal(new long[] { 1003, 1006, 4008, 4011 }, jurnal.Select(j => j.no_akun));
-            Assert.Equal(new[] { 100000m, 75000m, 0m, 0m }, jurnal.Select(j => j.debet));
-            Assert.Equal(new[] { 0m, 0m, 100000m, 75000m }, jurnal.Select(j => j.kredit));
+            Assert.Equal(new[] { 150000m, 75000m, 0m, 0m }, jurnal.Select(j => j.debet));
+            Assert.Equal(new[] { 0m, 0m, 150000m, 75000m }, jurnal.Select(j => j.kredit));
             var cetak = PembayaranTests.Cetakan().Skip(cetakSebelum).ToList();
             Assert.Contains("Nama    :Pembeli Satu", cetak);
-            Assert.Contains("Modul IPA 2 100000", cetak);
-            Assert.Contains("Total :          175,000", cetak);
+            Assert.Contains("Modul IPA 3 150000", cetak);
+            Assert.Contains("Total :          225,000", cetak);
         }
     }
 }

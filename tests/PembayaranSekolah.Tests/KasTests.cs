@@ -35,22 +35,24 @@ namespace PembayaranSekolah.Tests
                 Ui.Get<TextBoxExt>(f, "KasSekolahTxt").Text = "Uang Gedung";
                 PilihAuto(Ui.Get<TextBoxExt>(f, "akunKasTxt"), "Kas Tata Usaha");
                 Ui.Get<ComboBox>(f, "waktuBayarCombo").SelectedItem = "Tahunan";
+                Ui.Get<CheckBoxAdv>(f, "chkWajib").Checked = false;
                 Ui.Get<Button>(f, "simpanBtn").PerformClick();
                 f.Close();
             });
             Ui.Answer(DialogResult.No);
+            bool wajibSaatUbah = true;
             Ui.OnDialog<penerimaanKas>(f =>
             {
                 Assert.Equal("Uang Gedung", Ui.Get<TextBoxExt>(f, "KasSekolahTxt").Text);
+                wajibSaatUbah = Ui.Get<CheckBoxAdv>(f, "chkWajib").Checked;
                 Ui.Get<TextBoxExt>(f, "KasSekolahTxt").Text = "Uang Pangkal";
                 Ui.Get<Button>(f, "simpanBtn").PerformClick();
             });
             Ui.Answer();
             int noKas = 0;
+            var form = Ui.Run(() => Ui.Buka("mnKasSekolah_Click"));
             Ui.Run(() =>
             {
-                var form = new KasSekolahForm();
-                form.Show();
                 Ui.Get<TextBox>(form, "namaAkunTxt").Text = "Kas Tata Usaha";
                 Ui.Get<Button>(form, "tambahAkunBtn").PerformClick();
                 noKas = Db.Scalar<int>("SELECT no_akun FROM tb_akun WHERE akun='Kas Tata Usaha'");
@@ -58,13 +60,15 @@ namespace PembayaranSekolah.Tests
                 var settings = Ui.Get<DataGridView>(form, "dgSetting");
                 settings.CurrentCell = settings[0, settings.Rows.Count - 1];
                 Ui.Get<Button>(form, "ubahItemBtn").PerformClick();
-                form.Close();
             });
+            Ui.Tutup(form);
             Assert.Equal("Tambah Data Akun Kas Tersimpan", Ui.Messages[0]);
             Assert.InRange(noKas, 1000, 1999);
             var setting = new KasSekolah().GetSettings("").Single(s => s.akun_kas == noKas);
             Assert.Equal("Uang Pangkal", setting.items);
             Assert.Equal("Tahunan", setting.waktu_bayar);
+            Assert.False(wajibSaatUbah);
+            Assert.Equal("N", setting.wajib);
             Assert.Equal("Uang Pangkal", Db.Scalar<string>("SELECT akun FROM tb_akun WHERE no_akun=@a", new { a = setting.akun_pendapatan }));
             Assert.Empty(Ui.Unexpected);
         }

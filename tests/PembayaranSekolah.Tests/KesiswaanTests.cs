@@ -53,10 +53,9 @@ namespace PembayaranSekolah.Tests
             Db.Kelas(tahun, "8C", 8);
             Ui.Reset();
             Ui.Answer(); Ui.Answer(); Ui.Answer();
+            var form = Ui.Run(() => Ui.Buka("mnDaftarSiswa_Click"));
             Ui.Run(() =>
             {
-                var form = new SiswaForm();
-                form.Show();
                 foreach (int kali in new[] { 1, 2 })
                 {
                     Ui.Get<Button>(form, "baruBtn").PerformClick();
@@ -72,10 +71,15 @@ namespace PembayaranSekolah.Tests
                 Pilih(grid, 0);
                 Ui.Call(form, "dgSiswa_CellDoubleClick", grid, new DataGridViewCellEventArgs(0, 0));
                 Assert.Equal("Siti Siswa", Ui.Get<TextBox>(form, "namaTxt").Text);
+                // The class of an existing student is changed through Pindah Kelas, not here.
+                Assert.False(Ui.Get<ComboBox>(form, "kelasCombo").Enabled);
+                Assert.False(Ui.Get<TextBox>(form, "masukTahunTxt").Enabled);
                 Ui.Get<TextBox>(form, "namaTxt").Text = "Siti Aminah";
                 Ui.Get<Button>(form, "simpanBtn").PerformClick();
-                form.Close();
+                Ui.Get<Button>(form, "baruBtn").PerformClick();
+                Assert.True(Ui.Get<ComboBox>(form, "kelasCombo").Enabled);
             });
+            Ui.Tutup(form);
             Assert.Equal(new[] { "Data Siswa Baru Sudah Tersimpan", "Tidak Bisa Di Simpan No Induk Sudah Ada", "Data Siswa Baru Sudah Tersimpan" }, Ui.Messages);
             Assert.Equal("Siti Aminah", Db.Scalar<string>("SELECT nama_siswa FROM tb_siswa WHERE no_induk='SW-2032'"));
             Assert.Equal(tahun + ".001", Db.Scalar<string>("SELECT id_kelas FROM tb_siswa WHERE no_induk='SW-2032'"));
@@ -88,22 +92,22 @@ namespace PembayaranSekolah.Tests
             Db.Kelas(tahun, "8A", 8, "Lulus Bawah");
             Db.Kelas(tahun, "9A", 9, "Lulus Satu", "Lulus Dua");
             Ui.Reset();
-            Ui.Answer();
-            Ui.Run(() =>
+            object[] kelasSaatBuka = null;
+            Ui.OnDialog<KelulusanForm>(form =>
             {
-                var form = new KelulusanForm();
-                form.Show();
-                var tahunUpDown = Ui.Get<DomainUpDownExt>(form, "tahun_ajaranUpDown");
-                tahunUpDown.SelectedIndex = tahunUpDown.Items.IndexOf(tahun);
                 var kelas = Ui.Get<ComboBox>(form, "comboKelas");
-                Assert.Equal(new object[] { "9A" }, kelas.Items.Cast<object>().ToArray());
+                kelasSaatBuka = kelas.Items.Cast<object>().ToArray();
                 kelas.SelectedIndex = 0;
                 Ui.Get<Button>(form, "semuaLulusBtn").PerformClick();
                 Ui.Get<Button>(form, "luluskanBtn").PerformClick();
                 // The last year has no following one; choosing it must not fail.
+                var tahunUpDown = Ui.Get<DomainUpDownExt>(form, "tahun_ajaranUpDown");
                 tahunUpDown.SelectedIndex = tahunUpDown.Items.Count - 1;
                 form.Close();
             });
+            Ui.Answer();
+            Ui.Run(() => Ui.Buka("mnKelulusan_Click"));
+            Assert.Equal(new object[] { "9A" }, kelasSaatBuka);
             Assert.Equal("Data Kelulusan Berhasil DiSimpan", Ui.Messages[0]);
             Assert.Equal(2, Db.Scalar<int>("SELECT COUNT(*) FROM tb_siswa WHERE nama_siswa IN ('Lulus Satu','Lulus Dua') AND status_siswa='Alumni'"));
             Assert.Equal("Aktif", Db.Scalar<string>("SELECT status_siswa FROM tb_siswa WHERE nama_siswa='Lulus Bawah'"));
@@ -116,22 +120,22 @@ namespace PembayaranSekolah.Tests
             Db.Kelas(tahun, "7A", 7, "Naik Satu", "Naik Dua");
             string idTujuan = Db.Kelas("2037 / 2038", "8A", 8);
             Ui.Reset();
-            Ui.Answer(DialogResult.Yes); Ui.Answer();
-            Ui.Run(() =>
+            string tahunTujuan = null;
+            Ui.OnDialog<NaikKelasForm>(form =>
             {
-                var form = new NaikKelasForm { oKelas = "naik" };
-                form.Show();
-                var sekarang = Ui.Get<DomainUpDownExt>(form, "tahun_ajaranNow");
-                sekarang.SelectedIndex = sekarang.Items.IndexOf(tahun);
-                Assert.Equal("2037 / 2038", Ui.Get<DomainUpDownExt>(form, "tahunAjaranNext").Text);
+                tahunTujuan = Ui.Get<DomainUpDownExt>(form, "tahunAjaranNext").Text;
                 Ui.Get<ComboBox>(form, "KelasSekarangCombo").SelectedItem = "7A";
                 Ui.Get<ComboBox>(form, "KelasNaikCombo").SelectedItem = "8A";
                 Ui.Get<Button>(form, "semuaLulusBtn").PerformClick();
                 Ui.Get<Button>(form, "luluskanBtn").PerformClick();
                 form.Close();
             });
+            Ui.Answer(DialogResult.Yes); Ui.Answer();
+            Ui.Run(() => Ui.Buka("mnKenaikan_Click"));
+            Assert.Equal("2037 / 2038", tahunTujuan);
             Assert.Equal(2, Db.Scalar<int>("SELECT COUNT(*) FROM tb_siswa WHERE nama_siswa IN ('Naik Satu','Naik Dua') AND id_kelas=@id", new { id = idTujuan }));
         }
+
         [Fact]
         public void PindahKelas_tujuan_pada_tahun_ajaran_yang_sama()
         {
@@ -139,24 +143,22 @@ namespace PembayaranSekolah.Tests
             Db.Kelas(tahun, "7P", 7, "Pindah Satu");
             string idTujuan = Db.Kelas(tahun, "7Q", 7);
             Ui.Reset();
-            Ui.Answer(DialogResult.Yes); Ui.Answer();
-            Ui.Run(() =>
+            string tahunTujuan = null, tombol = null;
+            Ui.OnDialog<NaikKelasForm>(form =>
             {
-                var form = new NaikKelasForm { oKelas = "pindah" };
-                form.Show();
-                var sekarang = Ui.Get<DomainUpDownExt>(form, "tahun_ajaranNow");
-                var tujuan = Ui.Get<DomainUpDownExt>(form, "tahunAjaranNext");
-                Assert.Equal(tahun, tujuan.Text);
-                sekarang.SelectedIndex = sekarang.Items.IndexOf(tahun);
-                tujuan.SelectedIndex = tujuan.Items.IndexOf(tahun);
+                tahunTujuan = Ui.Get<DomainUpDownExt>(form, "tahunAjaranNext").Text;
                 Ui.Get<ComboBox>(form, "KelasSekarangCombo").SelectedItem = "7P";
                 Ui.Get<ComboBox>(form, "KelasNaikCombo").SelectedItem = "7Q";
                 Ui.Get<DataGridView>(form, "dgKelas").CurrentCell = Ui.Get<DataGridView>(form, "dgKelas")[0, 0];
                 Ui.Get<Button>(form, "lulusBtn").PerformClick();
-                Assert.Equal("Pindah Kelas", Ui.Get<Button>(form, "lulusBtn").Text);
+                tombol = Ui.Get<Button>(form, "lulusBtn").Text;
                 Ui.Get<Button>(form, "luluskanBtn").PerformClick();
                 form.Close();
             });
+            Ui.Answer(DialogResult.Yes); Ui.Answer();
+            Ui.Run(() => Ui.Buka("mnPindahKelas_Click"));
+            Assert.Equal(tahun, tahunTujuan);
+            Assert.Equal("Pindah Kelas", tombol);
             Assert.Equal(idTujuan, Db.Scalar<string>("SELECT id_kelas FROM tb_siswa WHERE nama_siswa='Pindah Satu'"));
         }
     }

@@ -106,6 +106,8 @@ namespace PembayaranSekolah.Tests
             var baris = rows.Single();
             Assert.Equal(Nama, baris.Cells[1].Value);
             Assert.Equal(new[] { 0m }.Concat(Enumerable.Repeat(150000m, 11)), Enumerable.Range(2, 12).Select(c => Convert.ToDecimal(baris.Cells[c].Value)));
+            // A year without classes leaves no class chosen, and no rows of the other year.
+            Assert.Empty(Tampil(form, "dgKalendar", f => Ui.Get<ComboBox>(f, "tahunAjaranCombo").SelectedItem = "2027 / 2028"));
             Tutup(form);
         }
 

@@ -48,6 +48,20 @@ namespace PembayaranSekolah.Tests
             return File.Exists(file) ? File.ReadAllLines(file) : new string[0];
         }
 
+        /// <summary>Picks Juli and Agustus of SPP and the book fee with double-clicks, as a user does.</summary>
+        private static void PilihJuliAgustusDanBuku(Form form)
+        {
+            var bulanan = Ui.Get<DataGridView>(form, "dgBulanan");
+            foreach (int kolom in new[] { 3, 5 })
+            {
+                bulanan.CurrentCell = bulanan[kolom, 0];
+                Ui.Call(form, "dgBulanan_DoubleClick", bulanan, EventArgs.Empty);
+            }
+            var nonBulanan = Ui.Get<DataGridView>(form, "dgNonBulanan");
+            nonBulanan.CurrentCell = nonBulanan[1, 0];
+            Ui.Call(form, "dgNonBulanan_CellDoubleClick", nonBulanan, new DataGridViewCellEventArgs(1, 0));
+        }
+
         [Fact]
         public void TerimaPembayaran_dua_bulan_dan_satu_item_lalu_nota()
         {
@@ -66,14 +80,7 @@ namespace PembayaranSekolah.Tests
                 Ui.Get<Button>(form, "cariBtn").PerformClick();
                 var bulanan = Ui.Get<DataGridView>(form, "dgBulanan");
                 Assert.Equal(1, bulanan.Rows.Count);
-                foreach (int kolom in new[] { 3, 5 })
-                {
-                    bulanan.CurrentCell = bulanan[kolom, 0];
-                    Ui.Call(form, "dgBulanan_DoubleClick", bulanan, EventArgs.Empty);
-                }
-                var nonBulanan = Ui.Get<DataGridView>(form, "dgNonBulanan");
-                nonBulanan.CurrentCell = nonBulanan[1, 0];
-                Ui.Call(form, "dgNonBulanan_CellDoubleClick", nonBulanan, new DataGridViewCellEventArgs(1, 0));
+                PilihJuliAgustusDanBuku(form);
                 Assert.Equal(500000m, Ui.Get<CurrencyTextBox>(form, "totalBayar").DecimalValue);
                 Ui.Get<Button>(form, "sfSimpan").PerformClick();
                 bulanTerbuka = Enumerable.Range(0, 12).Count(m => Convert.ToDecimal(bulanan[3 + 2 * m, 0].Value) > 0);
@@ -132,24 +139,66 @@ namespace PembayaranSekolah.Tests
         }
 
         [Fact]
+        public void TerimaPembayaran_ubah_jumlah_dan_batal_bayar_diikuti_nota_dan_total()
+        {
+            int no = SiswaBertarif(2057, "Bayar Tiga");
+            Ui.Reset();
+            Ui.Answer();
+            var total = new List<decimal>();
+            List<string> nota = null;
+            bool labelTerbaca = false;
+            Ui.OnDialog<PembayaranForm>(form =>
+            {
+                var label = Ui.Get<AutoLabel>(form, "autoLabel1");
+                labelTerbaca = label.Height >= TextRenderer.MeasureText(label.Text, label.Font).Height;
+                Ui.Get<Button>(form, "cariBtn").PerformClick();
+                PilihJuliAgustusDanBuku(form);
+                // Agustus is paid in part, then the book fee is taken off again.
+                var bayar = Ui.Get<DataGridView>(form, "dgBayar");
+                Ui.Ketik(bayar, 3, 1, "50000");
+                total.Add(Ui.Get<CurrencyTextBox>(form, "totalBayar").DecimalValue);
+                bayar.CurrentCell = bayar[1, 2];
+                Ui.Get<Button>(form, "delBayar").PerformClick();
+                total.Add(Ui.Get<CurrencyTextBox>(form, "totalBayar").DecimalValue);
+                nota = Ui.Get<DataGridView>(form, "dgBayarNota").Rows.Cast<DataGridViewRow>().Select(r => r.Cells[1].Value + " " + r.Cells[2].Value).ToList();
+                Ui.Get<Button>(form, "sfSimpan").PerformClick();
+                total.Add(Ui.Get<CurrencyTextBox>(form, "totalBayar").DecimalValue);
+                form.Close();
+            });
+            CariSiswa("Bayar Tiga");
+            Ui.OnDialog<bayarSekolahForm>(f => Ui.Get<Button>(f, "sfButton2").PerformClick());
+            Ui.Run(() => Ui.Buka("mnPembayaran_Click"));
+            Assert.Empty(Ui.Unexpected);
+            Assert.True(labelTerbaca);
+            Assert.Equal(new[] { 400000m, 200000m, 0m }, total);
+            Assert.Equal(new[] { "Juli,Agustus 200000" }, nota);
+            string noBayar = Db.Scalar<string>("SELECT no_bayar FROM tb_siswa_bayar WHERE no_siswa=@no", new { no });
+            Assert.Equal(200000m, Db.Scalar<decimal>("SELECT total_bayar FROM tb_siswa_bayar WHERE no_bayar=@noBayar", new { noBayar }));
+            Assert.Equal(200000m, Db.Scalar<decimal>("SELECT jumlah FROM tb_bayar_nota_dtl WHERE no_bayar=@noBayar", new { noBayar }));
+        }
+
+        [Fact]
         public void HistoryPembayaran_menampilkan_yang_sudah_dibayar()
         {
             int no = SiswaBertarif(2047, "Riwayat Satu");
             Bayar(no, "Riwayat Satu");
             Ui.Reset();
             CariSiswa("Riwayat Satu");
-            var sudah = Ui.Run(() =>
+            var form = Ui.Run(() => Ui.Buka("mnCekBayar_Click"));
+            var rows = Ui.Run(() =>
             {
-                var form = new HistoryForm();
-                form.Show();
                 Ui.Get<Button>(form, "cariBtn").PerformClick();
-                var grid = Ui.Get<DataGridView>(form, "dgHistory");
-                var hasil = grid.Rows.Cast<DataGridViewRow>().Select(r => Convert.ToDecimal(r.Cells["sudah_bayar"].Value)).ToList();
-                form.Close();
-                return hasil;
+                return Ui.Get<DataGridView>(form, "dgHistory").Rows.Cast<DataGridViewRow>()
+                    .Select(r => ((string)r.Cells["items"].Value, Convert.ToDecimal(r.Cells["sudah_bayar"].Value))).ToList();
             });
-            Assert.Equal(13, sudah.Count);
-            Assert.Equal(150000m, sudah.Sum());
+            string header = Ui.Run(() => Ui.Get<Label>(form, "namaLbl").Text);
+            Ui.Tutup(form);
+            Assert.Equal(13, rows.Count);
+            Assert.Equal(150000m, rows.Sum(r => r.Item2));
+            // Each row names its fee item; the header names the student.
+            Assert.Equal(12, rows.Count(r => r.Item1 == "SPP Riwayat Satu"));
+            Assert.Equal(1, rows.Count(r => r.Item1 == "Buku Riwayat Satu"));
+            Assert.EndsWith("Riwayat Satu", header);
         }
 
         [Fact]

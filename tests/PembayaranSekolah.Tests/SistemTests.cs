@@ -4,6 +4,7 @@ using Syncfusion.Windows.Forms.Tools;
 using System;
 using System.IO;
 using System.Linq;
+using System.Reflection;
 using System.Windows.Forms;
 using Xunit;
 
@@ -49,23 +50,57 @@ namespace PembayaranSekolah.Tests
         }
 
         [Fact]
-        public void TahunAjaran_mengganti_tahun_aktif()
+        public void Restore_file_yang_bukan_backup_menampilkan_kesalahan()
+        {
+            string file = Path.Combine(Path.GetTempPath(), "bukan_backup.sql");
+            File.WriteAllText(file, "ini bukan backup;\n");
+            Ui.Reset();
+            Ui.OnDialog<backupForm>(f =>
+            {
+                Ui.Get<Button>(f, "restoreBtn").PerformClick();
+                f.Close();
+            });
+            Ui.OnDialog<Form>(f =>
+            {
+                // Mono's open file dialog: the file name is typed and Open clicked.
+                var dialog = f.GetType().GetField("owner", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(f);
+                ((ComboBox)typeof(FileDialog).GetField("fileNameComboBox", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(dialog)).Text = file;
+                ((Button)typeof(FileDialog).GetField("openSaveButton", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(dialog)).PerformClick();
+            });
+            Ui.Answer(DialogResult.Yes); Ui.Answer();
+            Ui.Run(() => Ui.Buka("mnBackup_Click"));
+            Assert.Empty(Ui.Unexpected);
+            Assert.StartsWith("Restore gagal: ", Ui.Messages.Last());
+        }
+
+        [Fact]
+        public void TahunAjaran_mengganti_tahun_aktif_untuk_seluruh_program()
         {
             Db.TahunAktif(2055);
             Ui.Reset();
-            Ui.Answer();
-            Ui.Run(() =>
+            TahunAjaranForm dialog = null;
+            string tampil = null;
+            Ui.OnDialog<TahunAjaranForm>(f =>
             {
-                var form = new TahunAjaranForm();
-                form.Show();
-                Assert.Equal("2055 / 2056", Ui.Get<DomainUpDownExt>(form, "tahun_ajaranUpDown").Text);
-                Ui.Get<DomainUpDownExt>(form, "tahun_ajaranUpDown").Text = "2056 / 2057";
-                Ui.Get<Button>(form, "sfButton1").PerformClick();
-                form.Close();
+                dialog = f;
+                var tahunUpDown = Ui.Get<DomainUpDownExt>(f, "tahun_ajaranUpDown");
+                tampil = tahunUpDown.Text;
+                tahunUpDown.DownButton();
+                Ui.Get<Button>(f, "sfButton1").PerformClick();
+                f.Close();
             });
+            Ui.Answer();
+            Ui.Run(() => Ui.Buka("tahunAjaranTools_Click"));
+            Assert.Equal("2055 / 2056", tampil);
             Assert.Equal("Data tahun Ajaran tersimpan", Ui.Messages.Single());
             Assert.Equal("2056 / 2057", new KelasClass().GetTahunAjaranNow());
             Assert.Equal(1, Db.Scalar<int>("SELECT COUNT(*) FROM tb_tahun_ajaran WHERE aktif='Y'"));
+            // The dialog is disposed once closed, and the screens opened afterwards use the new year.
+            Assert.True(dialog.IsDisposed);
+            Assert.Equal("2056 / 2057", VarGlobal.TahunAjaran);
+            var kelas = Ui.Run(() => Ui.Buka("mnDaftarKelas_Click"));
+            Assert.Equal("2056 / 2057", Ui.Run(() => Ui.Get<ComboBox>(kelas, "tahunAjaranCombo").Text));
+            Ui.Tutup(kelas);
         }
     }
 }

@@ -49,18 +49,21 @@ namespace PembayaranSekolah.Tests
             tabungan.InsertTabungan(new tb_tabungan { no_siswa = Db.NoSiswa("Tabung Dua"), tanggal = DateTime.Today, masuk = 80000 });
             tabungan.InsertTabungan(new tb_tabungan { no_siswa = Db.NoSiswa("Tabung Dua"), tanggal = DateTime.Today, keluar = 30000 });
             Ui.Reset();
+            var form = Ui.Run(() => Ui.Buka("toolStripButton3_Click"));
             var hasil = Ui.Run(() =>
             {
-                var form = new ReportTabungan();
-                form.Show();
                 Ui.Get<ComboBox>(form, "kelasCombo").SelectedValue = idKelas;
                 var saldos = Ui.Get<DataGridView>(form, "dgTabungan").Rows.Cast<DataGridViewRow>().Select(r => Convert.ToDecimal(r.Cells["saldo"].Value)).ToList();
                 string total = Ui.Get<Label>(form, "totalLbl").Text;
-                form.Close();
-                return (saldos, total);
+                // A year without classes shows no rows of the other year's class.
+                Ui.Get<ComboBox>(form, "tahunAjaranCombo").SelectedItem = "2052 / 2053";
+                return (saldos, total, Ui.Get<DataGridView>(form, "dgTabungan").Rows.Count, Ui.Get<Label>(form, "totalLbl").Text);
             });
+            Ui.Tutup(form);
             Assert.Equal(new[] { 100000m, 50000m }, hasil.saldos);
             Assert.Equal("Total : 150,000", hasil.total);
+            Assert.Equal(0, hasil.Item3);
+            Assert.Equal("Total : 0", hasil.Item4);
         }
     }
 }

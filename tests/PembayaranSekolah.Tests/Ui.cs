@@ -17,6 +17,7 @@ namespace PembayaranSekolah.Tests
         private static bool selesai;
         private static readonly Queue<Action<Form>> handlers = new Queue<Action<Form>>();
         private static readonly HashSet<Form> seen = new HashSet<Form>();
+        private static Exception dialogError;
         /// <summary>The text of every message box shown, in order.</summary>
         public static readonly List<string> Messages = new List<string>();
         /// <summary>Dialogs that appeared with no handler queued (closed with Cancel).</summary>
@@ -55,11 +56,13 @@ namespace PembayaranSekolah.Tests
         public static void Run(Action action)
         {
             Exception error = null;
+            dialogError = null;
             host.Invoke((MethodInvoker)(() =>
             {
                 try { action(); }
                 catch (Exception ex) { error = ex; }
             }));
+            error = error ?? dialogError;
             if (error != null) throw new Exception("UI: " + error.Message, error);
         }
 
@@ -69,6 +72,24 @@ namespace PembayaranSekolah.Tests
             Run(() => { result = func(); });
             return result;
         }
+
+        /// <summary>
+        /// Runs the handler of a ribbon button in a new main window, as a logged-in user clicks it,
+        /// and returns the screen it opened as a tab. A dialog goes to the handlers queued with
+        /// OnDialog, and the main window is closed after it (for a tab, by Tutup).
+        /// </summary>
+        public static Form Buka(string handler)
+        {
+            var main = new MainForm();
+            main.Show();
+            Call(main, handler, main, EventArgs.Empty);
+            Form tab = main.MdiChildren.LastOrDefault();
+            if (tab == null) main.Dispose();
+            return tab;
+        }
+
+        /// <summary>Closes a tab opened by Buka with its main window.</summary>
+        public static void Tutup(Form tab) => Run(() => tab.MdiParent.Dispose());
 
         /// <summary>Answers the next message box with the given button.</summary>
         public static void Answer(DialogResult result = DialogResult.OK)
@@ -97,7 +118,8 @@ namespace PembayaranSekolah.Tests
 
         private static void Check()
         {
-            Form dialog = Application.OpenForms.Cast<Form>().FirstOrDefault(f => f.Modal && f.Visible && !seen.Contains(f));
+            // The newest first: a dialog that a modal form shows while it loads is answered before it.
+            Form dialog = Application.OpenForms.Cast<Form>().LastOrDefault(f => f.Modal && f.Visible && !seen.Contains(f));
             if (dialog == null) return;
             seen.Add(dialog);
             string text = MessageText(dialog);
@@ -106,10 +128,19 @@ namespace PembayaranSekolah.Tests
             lock (handlers) if (handlers.Count > 0) handler = handlers.Dequeue();
             host.BeginInvoke((MethodInvoker)(() =>
             {
-                if (handler != null) handler(dialog);
-                else
+                try
                 {
-                    Unexpected.Add(dialog.GetType().Name + ": " + (text ?? dialog.Text));
+                    if (handler != null) handler(dialog);
+                    else
+                    {
+                        Unexpected.Add(dialog.GetType().Name + ": " + (text ?? dialog.Text));
+                        dialog.DialogResult = DialogResult.Cancel;
+                    }
+                }
+                catch (Exception ex)
+                {
+                    // A failed handler closes its dialog, so the test fails instead of waiting.
+                    dialogError = dialogError ?? ex;
                     dialog.DialogResult = DialogResult.Cancel;
                 }
             }));
@@ -135,6 +166,15 @@ namespace PembayaranSekolah.Tests
         public static object Call(object form, string method, params object[] args)
         {
             return form.GetType().GetMethod(method, BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance).Invoke(form, args);
+        }
+
+        /// <summary>Types a value into a grid cell as a user does: edit, text, end of the edit.</summary>
+        public static void Ketik(DataGridView grid, int kolom, int baris, string teks)
+        {
+            grid.CurrentCell = grid[kolom, baris];
+            grid.BeginEdit(true);
+            grid.EditingControl.Text = teks;
+            grid.EndEdit();
         }
 
         /// <summary>Sends a key to a control as if typed (raises its KeyDown).</summary>

@@ -59,6 +59,7 @@ namespace PembayaranSekolah.Forms.Kelas
             jenisKelaminCombo.SelectedIndex = 0;
             statusCombo.SelectedIndex = 0;
             tglLahirDtp.Value = DateTime.Today;
+            kelasCombo.Enabled = masukTahunTxt.Enabled = true;
             noIndukTxt.Focus();
         }
 
@@ -67,6 +68,9 @@ namespace PembayaranSekolah.Forms.Kelas
             if (!(dgSiswa.CurrentRow?.DataBoundItem is tb_siswa baris)) return;
             tb_siswa siswa = siswaClass.GetSiswaPersonal(baris.no);
             noSiswa = siswa.no;
+            // SiswaUpdate does not write the class or Masuk Tahun: a student changes class through
+            // Pindah Kelas, so both are set for a new student only.
+            kelasCombo.Enabled = masukTahunTxt.Enabled = false;
             noIndukTxt.Text = siswa.no_induk;
             namaTxt.Text = siswa.nama_siswa;
             jenisKelaminCombo.Text = siswa.jenis_kelamin;

@@ -23,12 +23,14 @@ namespace PembayaranSekolah.Forms.Keuangan
 
         private void cariBtn_Click(object sender, EventArgs e)
         {
-            cariSiswaForm cari = new cariSiswaForm();
+            using cariSiswaForm cari = new cariSiswaForm();
             cari.ShowDialog();
             if (cari.no_induk == "") return;
-            namaLbl.Text = cari.no_induk;
+            namaLbl.Text = cari.no_induk + " - " + new SiswaClass().GetSiswaPersonal(cari.no_siswa).nama_siswa;
+            // The rows carry id_biaya; its fee item is named in the settings list.
+            var settings = new KasSekolah().GetSettings("");
             dgHistory.DataSource = new Pembayaran().GetHistory(cari.no_siswa)
-                .Select(p => new { p.tahun_ajaran, p.kelas, p.tgl_tarif, p.jumlah, p.tgl_bayar, p.sudah_bayar, p.sisa }).ToList();
+                .Select(p => new { p.tahun_ajaran, p.kelas, items = settings.Find(s => s.id == p.id_biaya)?.items, p.tgl_tarif, p.jumlah, p.tgl_bayar, p.sudah_bayar, p.sisa }).ToList();
         }
 
         private void InitializeComponent()

@@ -63,7 +63,7 @@ namespace PembayaranSekolah.Forms.Keuangan
 
         private void tambahItemBtn_Click(object sender, EventArgs e)
         {
-            penerimaanKas penerimaan = new penerimaanKas() { tipeTerima = "PENDAPATAN", idKas = 0, Text = "Tambah Item Pendapatan" };
+            using penerimaanKas penerimaan = new penerimaanKas() { tipeTerima = "PENDAPATAN", idKas = 0, Text = "Tambah Item Pendapatan" };
             penerimaan.ShowDialog();
             LoadSetting();
         }
@@ -71,7 +71,7 @@ namespace PembayaranSekolah.Forms.Keuangan
         private void ubahItemBtn_Click(object sender, EventArgs e)
         {
             if (!(dgSetting.CurrentRow?.DataBoundItem is tb_setting_kas setting)) return;
-            penerimaanKas penerimaan = new penerimaanKas() { tipeTerima = "PENDAPATAN", idKas = setting.id, noAkunUpdate = setting.akun_pendapatan, Text = "Ubah Item Pendapatan" };
+            using penerimaanKas penerimaan = new penerimaanKas() { tipeTerima = "PENDAPATAN", idKas = setting.id, noAkunUpdate = setting.akun_pendapatan, Text = "Ubah Item Pendapatan" };
             penerimaan.ShowDialog();
             LoadSetting();
         }

@@ -46,7 +46,7 @@ namespace PembayaranSekolah.Forms.Keuangan
 
         private void cariBtn_Click(object sender, EventArgs e)
         {
-            var cari = new cariSiswaForm();
+            using var cari = new cariSiswaForm();
             cari.ShowDialog();
             noIndukText.Text = cari.no_induk;
             noSiswaInt.IntegerValue = cari.no_siswa;
@@ -210,11 +210,8 @@ namespace PembayaranSekolah.Forms.Keuangan
                 dgBayar[c_bayar_idtarif.Index, idx].Value = bayar_Detail.id_tarif;
                 dgBayar[c_bayar_pembayaran.Index, idx].Value = bayar_Detail.items;
                 dgBayar[c_bayar_bulan.Index, idx].Value = bayar_Detail.bulan;
+                // Setting it rebuilds the nota rows and the total, this row included.
                 dgBayar[c_bayar_jumlah.Index, idx].Value = bayar_Detail.jumlah;
-                // The nota row is added after the dgBayar row, so the change event above finds no
-                // nota row yet for a newly picked month.
-                addNotaBayar(bayar_Detail.items, bayar_Detail.bulan,bayar_Detail.jumlah);
-
             }
         }
 
@@ -273,48 +270,30 @@ namespace PembayaranSekolah.Forms.Keuangan
 
         private void dgBayar_CellValueChanged(object sender, DataGridViewCellEventArgs e)
         {
-            // Runs on every cell change, including changes made in code, and recomputes the total
-            // over all rows.
-            if(dgBayar.Rows.Count > 0)
-            {
-                decimal job = 0;
-                for (int i = 0; i < dgBayar.Rows.Count; i++)
-                {
-                    // Convert.ToDecimal turns a still-empty cell (null) into 0, so rows that
-                    // addBayar is still filling count as 0.
-                    job += Convert.ToDecimal(dgBayar[c_bayar_jumlah.Index, i].Value);
-                }
-                totalBayar.DecimalValue = job;
-            }
-            
-
-            // Column 3 is c_bayar_jumlah. An edited amount is copied to the matching nota row.
+            // Column 3 is c_bayar_jumlah. A picked or edited amount changes the nota and the total.
             if(e.ColumnIndex == 3 && e.RowIndex > -1)
             {
-                string pembayaran = dgBayar[1, e.RowIndex].Value.ToString();
-                string bulan = dgBayar[2, e.RowIndex].Value.ToString();
-                decimal jumlah = decimal.Parse(dgBayar[3, e.RowIndex].Value.ToString());
-                rubahAngka(pembayaran, bulan, jumlah);
+                rubahAngka();
             }
         }
 
         /// <summary>
-        /// Replaces the nota amount rather than adding to it. A nota row matches only when both the
-        /// item name and the stored month text are equal to the given ones.
+        /// Nota rows merge several payment rows and cannot be split back, so the whole nota is
+        /// rebuilt from the payment rows, and the total is their sum.
         /// </summary>
-        private void rubahAngka(string pembayaran, string bulan, decimal nilai)
+        private void rubahAngka()
         {
-            int rowCount = dgBayarNota.Rows.Count;
-            for (int i = 0; i < rowCount; i++)
+            dgBayarNota.Rows.Clear();
+            decimal job = 0;
+            for (int i = 0; i < dgBayar.RowCount; i++)
             {
-                string item = dgBayarNota[0, i].Value.ToString();
-                string bl = dgBayarNota[1, i].Value.ToString();
-                if(pembayaran == item && bl == bulan)
-                {
-                    dgBayarNota[2, i].Value = nilai;
-                    break;
-                }
+                string items = dgBayar[c_bayar_pembayaran.Index, i].Value.ToString();
+                string bulan = dgBayar[c_bayar_bulan.Index, i].Value.ToString();
+                decimal jumlah = Convert.ToDecimal(dgBayar[c_bayar_jumlah.Index, i].Value);
+                addNotaBayar(items, bulan, jumlah);
+                job += jumlah;
             }
+            totalBayar.DecimalValue = job;
         }
         private void sfSimpan_Click(object sender, EventArgs e)
         {
@@ -333,7 +312,7 @@ namespace PembayaranSekolah.Forms.Keuangan
                     jumlah = dgBayar[c_bayar_jumlah.Index, i].Value.ToString()
                 });
             }
-            bayarSekolahForm form = new bayarSekolahForm();
+            using bayarSekolahForm form = new bayarSekolahForm();
             form.Itemsbayar = pembayaranItems;
 
             //simpan
@@ -409,7 +388,7 @@ namespace PembayaranSekolah.Forms.Keuangan
             dgBulanan.Rows.Clear();
             dgNonBulanan.Rows.Clear();
             dgBayar.Rows.Clear();
-            dgBayarNota.Rows.Clear();
+            rubahAngka();
         }
 
         private void dgBayar_CellFormatting(object sender, DataGridViewCellFormattingEventArgs e)
@@ -427,17 +406,7 @@ namespace PembayaranSekolah.Forms.Keuangan
             if (dgBayar.CurrentCell == null) return;
             int idx = dgBayar.CurrentCell.RowIndex;
             dgBayar.Rows.RemoveAt(idx);
-            // Nota rows merge several payment rows and cannot be split back, so the whole nota is
-            // rebuilt from the rows that remain.
-            dgBayarNota.Rows.Clear();
-            for (int i = 0; i < dgBayar.RowCount; i++)
-            {
-                int idxx = i;
-                string items = dgBayar[c_bayar_pembayaran.Index, idxx].Value.ToString();
-                string bulan = dgBayar[c_bayar_bulan.Index, idxx].Value.ToString();
-                decimal jumlah = Convert.ToDecimal(dgBayar[c_bayar_jumlah.Index, idxx].Value);
-                addNotaBayar(items, bulan, jumlah);
-            }
+            rubahAngka();
         }
 
         private void dgBulanan_KeyDown(object sender, KeyEventArgs e)

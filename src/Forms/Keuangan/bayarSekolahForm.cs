@@ -90,7 +90,7 @@ namespace PembayaranSekolah.Forms.Keuangan
 
         private void sfButton1_Click(object sender, EventArgs e)
         {
-            reportNota frmNota = new reportNota();
+            using reportNota frmNota = new reportNota();
             // The payment is saved before the receipt opens, and the receipt gets the number the
             // save returned.
             string no = kas.simpanBayar(siswa_Bayar, _Nota);

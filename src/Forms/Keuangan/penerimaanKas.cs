@@ -68,8 +68,8 @@ public class penerimaanKas : SfForm
     private void penerimaanKas_Load(object sender, EventArgs e)
     {
         GetKas();
-        // A positive idKas loads the stored setting for editing. chkWajib is not set here and
-        // keeps its designer default.
+        // A positive idKas loads the stored setting for editing. GetSetting does not select
+        // wajib, so chkWajib is read from the settings list.
         if (idKas > 0)
         {
             Class.tb_setting_kas settingKasEdit = new Class.tb_setting_kas();
@@ -78,6 +78,7 @@ public class penerimaanKas : SfForm
             akunKasTxt.Text = settingKasEdit.akun;
             KasSekolahTxt.Text = settingKasEdit.items;
             waktuBayarCombo.Text = settingKasEdit.waktu_bayar;
+            chkWajib.Checked = kas.GetSettings("").Find(setting => setting.id == idKas).wajib == "Y";
         }
         // Any other value, null included, gets the expense labels.
         if (tipeTerima == "PENDAPATAN")
