@@ -42,7 +42,8 @@ namespace PembayaranSekolah.Tests
             thread.SetApartmentState(ApartmentState.STA);
             thread.IsBackground = true;
             thread.Start();
-            ready.WaitOne();
+            // Fails instead of waiting for ever when the UI thread cannot start (no X display).
+            if (!ready.WaitOne(TimeSpan.FromSeconds(60))) throw new InvalidOperationException("UI thread did not start");
             host = created;
             // The dialogs stay referenced in `seen` until here, so none is left to a finalizer.
             AppDomain.CurrentDomain.DomainUnload += (s, e) => host.Invoke((MethodInvoker)(() =>
