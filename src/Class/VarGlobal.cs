@@ -14,7 +14,8 @@ namespace PembayaranSekolah.Class
 
         /// <summary>
         /// TahunAjaran becomes the active year of tb_tahun_ajaran and NextTahunAjaran the year
-        /// listed after it ("" on the last one); read at login and after a new active year is set.
+        /// listed after it ("" on the last one); read at login, after a new active year is set and
+        /// after a restore.
         /// </summary>
         public static void IsiTahunAjaran()
         {

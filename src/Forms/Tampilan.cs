@@ -1,4 +1,5 @@
 using PembayaranSekolah.Class;
+using System;
 using System.Windows.Forms;
 
 namespace PembayaranSekolah.Forms
@@ -29,18 +30,18 @@ namespace PembayaranSekolah.Forms
 
         /// <summary>
         /// Fills the school years and selects the active one; with kelasCombo, choosing a year lists
-        /// its classes there.
+        /// its classes there, and a year without classes calls kelasDipilih with no class chosen.
         /// </summary>
-        public static void PilihTahun(ComboBox tahunAjaranCombo, ComboBox kelasCombo = null)
+        public static void PilihTahun(ComboBox tahunAjaranCombo, ComboBox kelasCombo = null, EventHandler kelasDipilih = null)
         {
             KelasClass kelasClass = new KelasClass();
             if (kelasCombo != null)
                 tahunAjaranCombo.SelectedIndexChanged += (s, e) =>
                 {
-                    // The chosen class is let go first: under Mono a class box emptied by a year
-                    // without classes raises no SelectedIndexChanged.
-                    kelasCombo.SelectedIndex = -1;
-                    kelasCombo.DataSource = kelasClass.GetKelas(tahunAjaranCombo.Text);
+                    var kelas = kelasClass.GetKelas(tahunAjaranCombo.Text);
+                    kelasCombo.DataSource = kelas;
+                    // Under Mono a class box emptied this way raises no SelectedIndexChanged.
+                    if (kelas.Count == 0) kelasDipilih?.Invoke(kelasCombo, EventArgs.Empty);
                 };
             tahunAjaranCombo.Items.AddRange(kelasClass.GetTahunAjaran().ToArray());
             tahunAjaranCombo.SelectedItem = VarGlobal.TahunAjaran;

@@ -32,6 +32,7 @@ namespace PembayaranSekolah.Forms
                 if (dialog.ShowDialog() != DialogResult.OK) return;
                 if (MessageBox.Show("Restore database dari " + dialog.FileName + "?", "Restore", MessageBoxButtons.YesNo, MessageBoxIcon.Question) != DialogResult.Yes) return;
                 database.RestoreDatabase(dialog.FileName);
+                VarGlobal.IsiTahunAjaran();
                 MessageBox.Show(database.Pesan, "Restore", MessageBoxButtons.OK, MessageBoxIcon.Information);
             }
         }

@@ -51,7 +51,7 @@ namespace PembayaranSekolah.Report
             this.ClientSize = new Size(1200, 450);
             this.Name = "RekapKalendar";
             this.Text = "Rekap Kelas";
-            this.Load += (s, e) => Tampilan.PilihTahun(tahunAjaranCombo, kelasCombo);
+            this.Load += (s, e) => Tampilan.PilihTahun(tahunAjaranCombo, kelasCombo, kelasCombo_SelectedIndexChanged);
         }
     }
 }

@@ -48,7 +48,7 @@ namespace PembayaranSekolah.Report
             this.ClientSize = new Size(800, 450);
             this.Name = "ReportTabungan";
             this.Text = "Laporan Tabungan per Kelas";
-            this.Load += (s, e) => Tampilan.PilihTahun(tahunAjaranCombo, kelasCombo);
+            this.Load += (s, e) => Tampilan.PilihTahun(tahunAjaranCombo, kelasCombo, kelasCombo_SelectedIndexChanged);
         }
     }
 }

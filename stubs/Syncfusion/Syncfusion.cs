@@ -240,6 +240,20 @@ namespace Syncfusion.Windows.Forms.Tools
 
     public class DomainUpDownExt : DomainUpDown, ISupportInitialize
     {
+        /// <summary>
+        /// Enter keeps the shown item, as the Windows control does; Mono's DomainUpDown takes it
+        /// as a typed character and empties the text.
+        /// </summary>
+        public DomainUpDownExt()
+        {
+            Controls.OfType<TextBox>().Single().KeyPress += (s, e) =>
+            {
+                if (e.KeyChar != '\r') return;
+                UserEdit = false;
+                UpdateEditText();
+            };
+        }
+
         public Size BeforeTouchSize { get; set; }
 
         /// <summary>

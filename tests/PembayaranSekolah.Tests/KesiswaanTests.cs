@@ -21,14 +21,15 @@ namespace PembayaranSekolah.Tests
             string tahun = Db.TahunAktif(2030);
             Ui.Reset();
             Ui.Answer(); Ui.Answer(); Ui.Answer(); Ui.Answer();
+            var form = Ui.Run(() => Ui.Buka("mnDaftarKelas_Click"));
             Ui.Run(() =>
             {
-                var form = new KelasForm();
-                form.Show();
                 Ui.Get<TextBox>(form, "kelasTxt").Text = "7A";
-                Ui.Get<NumericUpDown>(form, "tingkatNum").Value = 7;
+                // Typed into the level box, as keys reach it.
+                Ui.Get<NumericUpDown>(form, "tingkatNum").Controls.OfType<TextBox>().Single().Text = "7";
                 Ui.Get<Button>(form, "tambahBtn").PerformClick();
                 var grid = Ui.Get<DataGridView>(form, "dgKelas");
+                Assert.Equal(7, ((tb_kelas)grid.Rows[0].DataBoundItem).tingkat);
                 Pilih(grid, 0);
                 Ui.Get<TextBox>(form, "kelasTxt").Text = "7B";
                 Ui.Get<Button>(form, "ubahBtn").PerformClick();
@@ -37,8 +38,8 @@ namespace PembayaranSekolah.Tests
                 Ui.Get<Button>(form, "hapusBtn").PerformClick();
                 Ui.Get<ComboBox>(form, "tahunTujuanCombo").SelectedItem = "2031 / 2032";
                 Ui.Get<Button>(form, "copyBtn").PerformClick();
-                form.Close();
             });
+            Ui.Tutup(form);
             Assert.Equal("Kelas Tersimpan", Ui.Messages[0]);
             Assert.StartsWith("Kelas Update Tersimpan", Ui.Messages[1]);
             Assert.Equal("Kelas Tidak BIsa Di Hapus, Karena Sudah Memiliki Siswa", Ui.Messages[2]);

@@ -12,9 +12,29 @@ namespace PembayaranSekolah.Tests
 {
     public class SistemTests
     {
+        /// <summary>Restores the file through Backup / Restore as MainForm opens it, choosing it in the file dialog.</summary>
+        private static void Restore(string file)
+        {
+            Ui.OnDialog<backupForm>(f =>
+            {
+                Ui.Get<Button>(f, "restoreBtn").PerformClick();
+                f.Close();
+            });
+            Ui.OnDialog<Form>(f =>
+            {
+                // Mono's open file dialog: the file name is typed and Open clicked.
+                var dialog = f.GetType().GetField("owner", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(f);
+                ((ComboBox)typeof(FileDialog).GetField("fileNameComboBox", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(dialog)).Text = file;
+                ((Button)typeof(FileDialog).GetField("openSaveButton", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(dialog)).PerformClick();
+            });
+            Ui.Answer(DialogResult.Yes); Ui.Answer();
+            Ui.Run(() => Ui.Buka("mnBackup_Click"));
+        }
+
         [Fact]
         public void Backup_lalu_restore_mengembalikan_baris_yang_dihapus()
         {
+            string tahun = Db.TahunAktif(2057);
             Ui.Reset();
             new ClassBarang().Insert(new tb_barang { item_barang = "Barang Cadangan", harga_jual = 1000, jenis = "MODUL" });
             Ui.Answer();
@@ -28,8 +48,14 @@ namespace PembayaranSekolah.Tests
             string file = Ui.Messages.Single().Replace("Backup tersimpan di ", "");
             Assert.True(File.Exists(file));
             Db.Execute("DELETE FROM tb_barang WHERE item_barang='Barang Cadangan'");
-            new databaseClass().RestoreDatabase(file);
+            Db.TahunAktif(2058);
+            Restore(Path.GetFullPath(file));
+            Assert.Equal("Restore selesai", Ui.Messages.Last());
             Assert.Equal(1, Db.Scalar<int>("SELECT COUNT(*) FROM tb_barang WHERE item_barang='Barang Cadangan'"));
+            // The program follows the active year of the restored data.
+            var pengeluaran = Ui.Run(() => Ui.Buka("pengeluaranKas_Click"));
+            Assert.Equal(tahun, Ui.Run(() => Ui.Get<TextBox>(pengeluaran, "tahunAjarantxt").Text));
+            Ui.Tutup(pengeluaran);
             Assert.Equal(0m, Db.Scalar<decimal>("CALL total_debet(1003, 'tidak ada')"));
         }
 
@@ -55,20 +81,7 @@ namespace PembayaranSekolah.Tests
             string file = Path.Combine(Path.GetTempPath(), "bukan_backup.sql");
             File.WriteAllText(file, "ini bukan backup;\n");
             Ui.Reset();
-            Ui.OnDialog<backupForm>(f =>
-            {
-                Ui.Get<Button>(f, "restoreBtn").PerformClick();
-                f.Close();
-            });
-            Ui.OnDialog<Form>(f =>
-            {
-                // Mono's open file dialog: the file name is typed and Open clicked.
-                var dialog = f.GetType().GetField("owner", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(f);
-                ((ComboBox)typeof(FileDialog).GetField("fileNameComboBox", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(dialog)).Text = file;
-                ((Button)typeof(FileDialog).GetField("openSaveButton", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(dialog)).PerformClick();
-            });
-            Ui.Answer(DialogResult.Yes); Ui.Answer();
-            Ui.Run(() => Ui.Buka("mnBackup_Click"));
+            Restore(file);
             Assert.Empty(Ui.Unexpected);
             Assert.StartsWith("Restore gagal: ", Ui.Messages.Last());
         }
@@ -86,6 +99,8 @@ namespace PembayaranSekolah.Tests
                 var tahunUpDown = Ui.Get<DomainUpDownExt>(f, "tahun_ajaranUpDown");
                 tampil = tahunUpDown.Text;
                 tahunUpDown.DownButton();
+                // Enter as typed into the box keeps the year shown.
+                Ui.Call(tahunUpDown.Controls.OfType<TextBox>().Single(), "OnKeyPress", new KeyPressEventArgs('\r'));
                 Ui.Get<Button>(f, "sfButton1").PerformClick();
                 f.Close();
             });

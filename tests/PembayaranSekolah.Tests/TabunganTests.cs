@@ -43,6 +43,7 @@ namespace PembayaranSekolah.Tests
         public void LaporanTabunganPerKelas_saldo_tiap_siswa_dan_total()
         {
             string tahun = Db.TahunAktif(2051);
+            Db.Kelas(tahun, "8N", 8);
             string idKelas = Db.Kelas(tahun, "9N", 9, "Tabung Satu", "Tabung Dua");
             var tabungan = new TabunganClass();
             tabungan.InsertTabungan(new tb_tabungan { no_siswa = Db.NoSiswa("Tabung Satu"), tanggal = DateTime.Today, masuk = 100000 });
@@ -55,7 +56,7 @@ namespace PembayaranSekolah.Tests
                 Ui.Get<ComboBox>(form, "kelasCombo").SelectedValue = idKelas;
                 var saldos = Ui.Get<DataGridView>(form, "dgTabungan").Rows.Cast<DataGridViewRow>().Select(r => Convert.ToDecimal(r.Cells["saldo"].Value)).ToList();
                 string total = Ui.Get<Label>(form, "totalLbl").Text;
-                // A year without classes shows no rows of the other year's class.
+                // A year without classes shows no rows of the other year's classes, whichever was chosen.
                 Ui.Get<ComboBox>(form, "tahunAjaranCombo").SelectedItem = "2052 / 2053";
                 return (saldos, total, Ui.Get<DataGridView>(form, "dgTabungan").Rows.Count, Ui.Get<Label>(form, "totalLbl").Text);
             });

@@ -55,22 +55,25 @@ namespace PembayaranSekolah.Tests
 
             // Juli of the first student is paid; saving again keeps that row as it was.
             Db.Execute("UPDATE tb_tarif_pertahun SET sudah_dibayar=jumlah, sisa=0 WHERE no_induk=@satu AND id_biaya=@spp AND tgl_tarif='2043-07-01'", new { satu, spp });
-            Ui.Run(() =>
+            var tab = Ui.Run(() => Ui.Buka("mnAturTarif_Click"));
+            var kosong = Ui.Run(() =>
             {
-                var form = new pengaturanTarifForm();
-                form.Show();
-                Ui.Get<ComboBox>(form, "kelasCombo").SelectedValue = idKelas;
-                var bulan = Baris(Ui.Get<DataGridView>(form, "dgBulanan"), "SPP Tarif");
+                Ui.Get<ComboBox>(tab, "kelasCombo").SelectedValue = idKelas;
+                var bulan = Baris(Ui.Get<DataGridView>(tab, "dgBulanan"), "SPP Tarif");
                 Assert.Equal(101000m, Convert.ToDecimal(bulan.Cells[3].Value));
-                Assert.Equal(250000m, Convert.ToDecimal(Baris(Ui.Get<DataGridView>(form, "dgNonBulanan"), "Gedung Tarif").Cells[2].Value));
+                Assert.Equal(250000m, Convert.ToDecimal(Baris(Ui.Get<DataGridView>(tab, "dgNonBulanan"), "Gedung Tarif").Cells[2].Value));
                 bulan.Cells[2].Value = 120000m;
-                Ui.Get<Button>(form, "simpanKelasBtn").PerformClick();
+                Ui.Get<Button>(tab, "simpanKelasBtn").PerformClick();
                 // One student alone: Agustus changes for the second student only.
                 bulan.Cells[3].Value = 130000m;
-                Ui.Get<ComboBox>(form, "siswaCombo").SelectedIndex = Ui.Get<ComboBox>(form, "siswaCombo").Items.Cast<tb_siswa>().ToList().FindIndex(s => s.no == dua);
-                Ui.Get<Button>(form, "simpanSiswaBtn").PerformClick();
-                form.Close();
+                Ui.Get<ComboBox>(tab, "siswaCombo").SelectedIndex = Ui.Get<ComboBox>(tab, "siswaCombo").Items.Cast<tb_siswa>().ToList().FindIndex(s => s.no == dua);
+                Ui.Get<Button>(tab, "simpanSiswaBtn").PerformClick();
+                // A year without classes leaves no student or amount of the class shown before.
+                Ui.Get<ComboBox>(tab, "tahunAjaranCombo").SelectedItem = "2044 / 2045";
+                return Ui.Get<ComboBox>(tab, "siswaCombo").Items.Count + Ui.Get<DataGridView>(tab, "dgBulanan").Rows.Count + Ui.Get<DataGridView>(tab, "dgNonBulanan").Rows.Count;
             });
+            Ui.Tutup(tab);
+            Assert.Equal(0, kosong);
             string sql = "SELECT jumlah FROM tb_tarif_pertahun WHERE no_induk=@no AND id_biaya=@spp AND tgl_tarif=@tgl";
             Assert.Equal(100000m, Db.Scalar<decimal>(sql, new { no = satu, spp, tgl = "2043-07-01" }));
             Assert.Equal(100000m, Db.Scalar<decimal>("SELECT sudah_dibayar FROM tb_tarif_pertahun WHERE no_induk=@satu AND id_biaya=@spp AND tgl_tarif='2043-07-01'", new { satu, spp }));

@@ -61,7 +61,7 @@ namespace PembayaranSekolah.Forms.Kelas
 
         private void tambahBtn_Click(object sender, EventArgs e)
         {
-            kelasClass.KelasInsert(new tb_kelas { kelas = kelasTxt.Text, tingkat = (int)tingkatNum.Value, tahun_ajaran = tahunAjaranCombo.Text });
+            kelasClass.KelasInsert(new tb_kelas { kelas = kelasTxt.Text, tingkat = int.Parse(tingkatNum.Text), tahun_ajaran = tahunAjaranCombo.Text });
             Pesan();
         }
 
@@ -69,7 +69,7 @@ namespace PembayaranSekolah.Forms.Kelas
         {
             tb_kelas kelas = KelasTerpilih();
             if (kelas == null) return;
-            kelasClass.KelasUpdate(new tb_kelas { id_kelas = kelas.id_kelas, kelas = kelasTxt.Text, tingkat = (int)tingkatNum.Value });
+            kelasClass.KelasUpdate(new tb_kelas { id_kelas = kelas.id_kelas, kelas = kelasTxt.Text, tingkat = int.Parse(tingkatNum.Text) });
             Pesan();
         }
 

@@ -32,16 +32,16 @@ namespace PembayaranSekolah.Forms.Keuangan
         private void kelasCombo_SelectedIndexChanged(object sender, EventArgs e)
         {
             string idKelas = kelasCombo.SelectedValue as string;
-            if (idKelas == null) return;
-            siswaCombo.DataSource = siswaClass.GetSiswa("", idKelas);
-            QBiayaKelas biaya = kas.GetBiayaBulanan(idKelas);
+            siswaCombo.DataSource = idKelas == null ? new List<tb_siswa>() : siswaClass.GetSiswa("", idKelas);
             dgBulanan.Rows.Clear();
+            dgNonBulanan.Rows.Clear();
+            if (idKelas == null) return;
+            QBiayaKelas biaya = kas.GetBiayaBulanan(idKelas);
             foreach (var setting in kas.GetSettings("Bulanan"))
             {
                 var simpan = biaya?.Bulanans?.FirstOrDefault(b => b.id_biaya == setting.id) ?? new biaya_bulanan();
                 dgBulanan.Rows.Add(new object[] { setting.id, setting.items }.Concat(Jumlahs(simpan).Cast<object>()).ToArray());
             }
-            dgNonBulanan.Rows.Clear();
             foreach (var setting in kas.GetSettings("NonBulanan"))
             {
                 var simpan = biaya?.Non_Bulanans?.FirstOrDefault(b => b.id_biaya == setting.id);
@@ -172,7 +172,7 @@ namespace PembayaranSekolah.Forms.Keuangan
             this.ClientSize = new Size(1200, 520);
             this.Name = "pengaturanTarifForm";
             this.Text = "Pengaturan Kas / Kelas";
-            this.Load += (s, e) => Tampilan.PilihTahun(tahunAjaranCombo, kelasCombo);
+            this.Load += (s, e) => Tampilan.PilihTahun(tahunAjaranCombo, kelasCombo, kelasCombo_SelectedIndexChanged);
         }
     }
 }
