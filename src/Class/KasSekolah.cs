@@ -201,7 +201,7 @@ FROM tb_akun " +
 
         /// <summary>
         /// Cash accounts are numbered 1000–1999, and the next number is the highest plus one (1005
-        /// gives 1006). Once 1999 exists, the result is 2000.
+        /// gives 1006), or 1000 for the first. Once 1999 exists, the result is 2000.
         /// </summary>
         public int Auto_NoAkun()
         {
@@ -209,7 +209,7 @@ FROM tb_akun " +
             using (MySqlConnection connection = new MySqlConnection(VarGlobal.Constring))
             {
                 connection.Open();
-               noakun = connection.QueryFirstOrDefault<int>("Select Max(no_akun)+1 FROM tb_akun where no_akun between 1000 and 1999 ");
+               noakun = connection.QueryFirstOrDefault<int?>("Select Max(no_akun)+1 FROM tb_akun where no_akun between 1000 and 1999 ") ?? 1000;
                 connection.Close();
             }
             return noakun;

@@ -142,6 +142,12 @@ namespace PembayaranSekolah.Forms
 
         private void semuaLulusBtn_Click(object sender, EventArgs e)
         {
+            // As with one student, moving all is blocked until a target class is chosen.
+            if (KelasNaikCombo.Text == "")
+            {
+                MessageBox.Show("Tidak Dapat Di Proses Kelas Tujuan Masih Kosong\n\r Jika Belum Ada Kelas Buat Jelas Dulu di Menu Kelas", "Cek Kelas", MessageBoxButtons.OK, MessageBoxIcon.Warning);
+                return;
+            }
             // The count is taken once, and no rows are removed during the loop.
             int number = dgKelas.Rows.Count;
             for (int i = 0; i < number; i++)

@@ -26,7 +26,7 @@ namespace PembayaranSekolah.Forms {
         Printer printer = new Printer("POS-58", "IBM860");
         private async void PenjualanForm_Load(object sender, EventArgs e) {
             dgJual.ColumnHeadersDefaultCellStyle.Alignment = DataGridViewContentAlignment.MiddleCenter;
-            await Task.Run(() => LoadBarang());
+            await LoadBarang();
             DataTable data = new DataTable();
             // The query runs on a pool thread, and the result is bound after the await.
             data = await Task.Run(() => loadSiswa());
@@ -155,6 +155,7 @@ namespace PembayaranSekolah.Forms {
         }
 
         private void hapusToolStripMenuItem_Click(object sender, EventArgs e) {
+            if (dgJual.CurrentCell == null) return;
             int rowindex = dgJual.CurrentCell.RowIndex;
             dgJual.Rows.RemoveAt(rowindex);
             HitungTotal();

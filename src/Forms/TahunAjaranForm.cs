@@ -63,10 +63,15 @@ namespace PembayaranSekolah.Forms
                 try
                 {
                     connection.Execute("update tb_tahun_ajaran set aktif='N'", null, transaction);
-                    // If the text matches no row, this updates nothing, and the commit still
-                    // leaves no year marked active.
-                    connection.Execute("update tb_tahun_ajaran set aktif='Y' WHERE tahun_ajaran=@tahun",
-                        new { tahun = this.tahun_ajaranUpDown.Text }, transaction);
+                    // If the text matches no row, nothing is marked active, so both updates are
+                    // rolled back.
+                    if (connection.Execute("update tb_tahun_ajaran set aktif='Y' WHERE tahun_ajaran=@tahun",
+                        new { tahun = this.tahun_ajaranUpDown.Text }, transaction) == 0)
+                    {
+                        transaction.Rollback();
+                        MessageBox.Show("Tahun Ajaran " + this.tahun_ajaranUpDown.Text + " tidak ada");
+                        return;
+                    }
                     transaction.Commit();
                     VarGlobal.IsiTahunAjaran();
                     MessageBox.Show("Data tahun Ajaran tersimpan");

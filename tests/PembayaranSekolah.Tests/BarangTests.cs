@@ -72,6 +72,8 @@ namespace PembayaranSekolah.Tests
             Ui.Run(() =>
             {
                 KasTests.PilihAuto(Ui.Get<TextBox>(form, "NamaYangBeli"), "Pembeli Satu");
+                // Hapus on the empty grid removes nothing.
+                Ui.Call(form, "hapusToolStripMenuItem_Click", form, EventArgs.Empty);
                 var harga = Ui.Get<IntegerTextBox>(form, "hargaJualInt");
                 // A zero price is refused with the form's own message.
                 Ui.Key(harga, Keys.Enter);

@@ -87,15 +87,18 @@ namespace PembayaranSekolah.Tests
             {
                 var form = new PengeluaranForm();
                 form.Show();
-                PilihAuto(Ui.Get<TextBoxExt>(form, "namaKas"), "Kas Kegiatan");
                 Ui.Get<CurrencyTextBox>(form, "keluarDec").DecimalValue = 50000;
                 Ui.Get<TextBoxExt>(form, "keteranganText").Text = "Beli spidol";
+                // Saved before a cash account is picked: nothing is posted.
+                Ui.Get<Button>(form, "simpanBtn").PerformClick();
+                PilihAuto(Ui.Get<TextBoxExt>(form, "namaKas"), "Kas Kegiatan");
                 Ui.Get<Button>(form, "simpanBtn").PerformClick();
                 totalKeluar = Ui.Get<CurrencyTextBox>(form, "TotalPengeluaran").DecimalValue;
                 sisa = Ui.Get<CurrencyTextBox>(form, "sisaDec").DecimalValue;
                 baris = Ui.Get<DataGridView>(form, "dgTab").Rows.Count;
                 form.Close();
             });
+            Assert.Equal(0, Db.Scalar<int>("SELECT COUNT(*) FROM tb_jurnal WHERE no_akun IN (0, 4000)"));
             Assert.Equal(jumlahKas, Db.Scalar<int>("SELECT COUNT(*) FROM tb_akun WHERE no_akun BETWEEN 1000 AND 1999"));
             Assert.Equal("Pengeluaran Kas Kegiatan", Db.Scalar<string>("SELECT akun FROM tb_akun WHERE no_akun=@a", new { a = noKas + 4000 }));
             Assert.Equal(50000m, Db.Scalar<decimal>("SELECT debet FROM tb_jurnal WHERE no_akun=@a AND tahun_ajaran=@tahun", new { a = noKas + 4000, tahun }));

@@ -126,13 +126,16 @@ namespace PembayaranSekolah.Tests
             {
                 tahunTujuan = Ui.Get<DomainUpDownExt>(form, "tahunAjaranNext").Text;
                 Ui.Get<ComboBox>(form, "KelasSekarangCombo").SelectedItem = "7A";
+                // Moving all before a target class is chosen is refused.
+                Ui.Get<Button>(form, "semuaLulusBtn").PerformClick();
                 Ui.Get<ComboBox>(form, "KelasNaikCombo").SelectedItem = "8A";
                 Ui.Get<Button>(form, "semuaLulusBtn").PerformClick();
                 Ui.Get<Button>(form, "luluskanBtn").PerformClick();
                 form.Close();
             });
-            Ui.Answer(DialogResult.Yes); Ui.Answer();
+            Ui.Answer(); Ui.Answer(DialogResult.Yes); Ui.Answer();
             Ui.Run(() => Ui.Buka("mnKenaikan_Click"));
+            Assert.StartsWith("Tidak Dapat Di Proses Kelas Tujuan Masih Kosong", Ui.Messages[0]);
             Assert.Equal("2037 / 2038", tahunTujuan);
             Assert.Equal(2, Db.Scalar<int>("SELECT COUNT(*) FROM tb_siswa WHERE nama_siswa IN ('Naik Satu','Naik Dua') AND id_kelas=@id", new { id = idTujuan }));
         }

@@ -120,6 +120,8 @@ namespace PembayaranSekolah.Tests
                 Ui.Get<Button>(form, "cariBtn").PerformClick();
                 Assert.Equal(0, Ui.Get<DataGridView>(form, "dgBulanan").Rows.Count);
                 Assert.Equal("", Ui.Get<TextBox>(form, "noIndukText").Text);
+                // A double-click on the header of the empty one-off grid adds nothing.
+                Ui.Call(form, "dgNonBulanan_CellDoubleClick", form, new DataGridViewCellEventArgs(1, -1));
                 foreach (int kali in new[] { 1, 2 })
                 {
                     Ui.Get<Button>(form, "cariBtn").PerformClick();
@@ -155,6 +157,9 @@ namespace PembayaranSekolah.Tests
                 PilihJuliAgustusDanBuku(form);
                 // Agustus is paid in part, then the book fee is taken off again.
                 var bayar = Ui.Get<DataGridView>(form, "dgBayar");
+                // An amount with a fraction is shown in whole rupiah.
+                Ui.Ketik(bayar, 3, 1, "50000.4");
+                Assert.Equal("50,000", bayar[3, 1].FormattedValue);
                 Ui.Ketik(bayar, 3, 1, "50000");
                 total.Add(Ui.Get<CurrencyTextBox>(form, "totalBayar").DecimalValue);
                 bayar.CurrentCell = bayar[1, 2];

@@ -102,12 +102,15 @@ namespace PembayaranSekolah.Tests
                 // Enter as typed into the box keeps the year shown.
                 Ui.Call(tahunUpDown.Controls.OfType<TextBox>().Single(), "OnKeyPress", new KeyPressEventArgs('\r'));
                 Ui.Get<Button>(f, "sfButton1").PerformClick();
+                // A typed year that is not in the list is refused, and the active year stays.
+                tahunUpDown.Controls.OfType<TextBox>().Single().Text = "2099 / 2100";
+                Ui.Get<Button>(f, "sfButton1").PerformClick();
                 f.Close();
             });
-            Ui.Answer();
+            Ui.Answer(); Ui.Answer();
             Ui.Run(() => Ui.Buka("tahunAjaranTools_Click"));
             Assert.Equal("2055 / 2056", tampil);
-            Assert.Equal("Data tahun Ajaran tersimpan", Ui.Messages.Single());
+            Assert.Equal(new[] { "Data tahun Ajaran tersimpan", "Tahun Ajaran 2099 / 2100 tidak ada" }, Ui.Messages);
             Assert.Equal("2056 / 2057", new KelasClass().GetTahunAjaranNow());
             Assert.Equal(1, Db.Scalar<int>("SELECT COUNT(*) FROM tb_tahun_ajaran WHERE aktif='Y'"));
             // The dialog is disposed once closed, and the screens opened afterwards use the new year.

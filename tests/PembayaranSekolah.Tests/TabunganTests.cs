@@ -24,9 +24,11 @@ namespace PembayaranSekolah.Tests
             {
                 var form = new TabunganForm();
                 form.Show();
+                Ui.Get<CurrencyTextBox>(form, "masukDec").DecimalValue = 100000;
+                // Saved before a name is picked: nothing is stored.
+                Ui.Get<Button>(form, "simpanBtn").PerformClick();
                 KasTests.PilihAuto(Ui.Get<TextBoxExt>(form, "namaText"), "Penabung Satu");
                 Assert.Equal(Db.NoSiswa("Penabung Satu"), Ui.Get<IntegerTextBox>(form, "noSiswaInt").IntegerValue);
-                Ui.Get<CurrencyTextBox>(form, "masukDec").DecimalValue = 100000;
                 Ui.Get<Button>(form, "simpanBtn").PerformClick();
                 Ui.Get<CurrencyTextBox>(form, "keluarDec").DecimalValue = 30000;
                 Ui.Get<Button>(form, "simpanBtn").PerformClick();
@@ -34,6 +36,7 @@ namespace PembayaranSekolah.Tests
                 riwayat = Ui.Get<DataGridView>(form, "dgTab").Rows.Count;
                 form.Close();
             });
+            Assert.Equal(0, Db.Scalar<int>("SELECT COUNT(*) FROM tb_tabungan WHERE no_siswa=0"));
             Assert.Equal(70000m, saldo);
             Assert.Equal(2, riwayat);
             Assert.Equal(70000m, new TabunganClass().TotalTabungan(Db.NoSiswa("Penabung Satu")));

@@ -54,8 +54,7 @@ namespace PembayaranSekolah.Forms.Keuangan
             // the grids as they were.
             if (noIndukText.Text != "")
             {
-                // Convert.ToInt16 throws OverflowException for pupil numbers above 32767.
-                XcariSiswa(Convert.ToInt16(noSiswaInt.IntegerValue));
+                XcariSiswa(Convert.ToInt32(noSiswaInt.IntegerValue));
             }
         }
 
@@ -253,6 +252,7 @@ namespace PembayaranSekolah.Forms.Keuangan
         }
         private void dgNonBulanan_CellDoubleClick(object sender, DataGridViewCellEventArgs e)
         {
+            if (dgNonBulanan.CurrentCell == null) return;
             int colIndex = dgNonBulanan.CurrentCell.ColumnIndex;
             int rowIndex = dgNonBulanan.CurrentCell.RowIndex;
             string id = dgNonBulanan[c_idBiayaNonBulanan.Index, rowIndex].Value.ToString();
@@ -368,7 +368,7 @@ namespace PembayaranSekolah.Forms.Keuangan
             // After the dialog closes, whatever its result, the grids are cleared and the pupil's
             // unpaid fees are loaded again.
             kosong();
-            XcariSiswa(Convert.ToInt16(noSiswaInt.IntegerValue));
+            XcariSiswa(Convert.ToInt32(noSiswaInt.IntegerValue));
         }
 
         /// <summary>
@@ -396,7 +396,7 @@ namespace PembayaranSekolah.Forms.Keuangan
             if(e.ColumnIndex == c_bayar_jumlah.Index)
             {
                 // Shows the amount with thousand separators.
-                int num = int.Parse(dgBayar[c_bayar_jumlah.Index, e.RowIndex].Value.ToString());
+                decimal num = decimal.Parse(dgBayar[c_bayar_jumlah.Index, e.RowIndex].Value.ToString());
                 e.Value = num.ToString("N0");
             }
         }

@@ -96,9 +96,9 @@ namespace PembayaranSekolah.Forms.Keuangan
 
         private void simpanBtn_Click(object sender, EventArgs e)
         {
-            // A zero amount or an empty description returns silently, with no message and nothing
-            // saved.
-            if(keluarDec.DecimalValue==0 || keteranganText.Text=="") { return; }
+            // A zero amount, an empty description or no cash account picked (0) returns silently,
+            // with no message and nothing saved.
+            if(keluarDec.DecimalValue==0 || keteranganText.Text=="" || noAkunKas.IntegerValue==0) { return; }
             JurnalClass JurnalDAO = new JurnalClass();
             List<tb_jurnal> Jurnal = new List<tb_jurnal>();
 

@@ -106,9 +106,8 @@ public class penerimaanKas : SfForm
 
     private void autoComplete1_AutoCompleteItemSelected(object sender, AutoCompleteItemEventArgs args)
     {
-        // Column 0 is the account number, converted to a 16-bit integer, so values outside
-        // -32768..32767 throw; column 1 is the account name shown in the text box.
-        noAkunInt.IntegerValue = Convert.ToInt16(((object[])args.ItemArray)[0]);
+        // Column 0 is the account number; column 1 is the account name shown in the text box.
+        noAkunInt.IntegerValue = Convert.ToInt32(((object[])args.ItemArray)[0]);
         akunKasTxt.Text = ((object[])args.ItemArray)[1].ToString();
     }
 
@@ -154,13 +153,14 @@ public class penerimaanKas : SfForm
             akun.debet_kredit = "K";
             kas.AkunInsertPendapatan(akun);
             kas.SettingInsert(setting_kas);
-            // Either answer keeps the dialog open. Yes clears only the item name, keeping cash
-            // account, frequency and Wajib for the next entry.
+            // Yes keeps the dialog open and clears only the item name, keeping cash account,
+            // frequency and Wajib for the next entry. No closes it.
             if (MessageBox.Show(kas.pesan, "Setting Kas", MessageBoxButtons.YesNo, MessageBoxIcon.Asterisk) == DialogResult.Yes)
             {
                 KasSekolahTxt.Text = "";
                 KasSekolahTxt.Focus();
             }
+            else Dispose();
             return;
         }
         setting_kas.akun_kas = (int)noAkunInt.IntegerValue;

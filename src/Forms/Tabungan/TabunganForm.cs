@@ -25,14 +25,14 @@ namespace PembayaranSekolah.Forms.Tabungan
 
         private void simpanBtn_Click(object sender, EventArgs e)
         {
+            // noSiswaInt stays 0 until a name is picked; nothing is saved before that.
+            if (noSiswaInt.IntegerValue == 0) return;
             DialogResult alert = MessageBox.Show("Simpan Data Tabungan", "Konfirmasi", MessageBoxButtons.YesNo,
                 MessageBoxIcon.Warning);
 
             if (alert == DialogResult.Yes)
             {
                 tb_tabungan tabungan = new tb_tabungan();
-                // noSiswaInt stays 0 until a name is picked, so saving before that records pupil
-                // number 0.
                 tabungan.no_siswa = (int)this.noSiswaInt.IntegerValue;
                 // Only the date is kept; the picker's time of day is dropped.
                 tabungan.tanggal = tanggalTab.Value.Date;
