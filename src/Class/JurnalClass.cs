@@ -37,9 +37,9 @@ namespace PembayaranSekolah.Class
                     int maxval = int.Parse(data.Substring(data.Length - 4, 4)) + 1;
                     // Pads the number and keeps the last four digits. For example, "000" + 10 =
                     // "00010", which becomes "0010".
-                    var fillled = "000" + maxval.ToString();
-                    fillled = fillled.Substring(fillled.Length - 4, 4);
-                    data = nojrn + fillled;
+                    var filled = "000" + maxval.ToString();
+                    filled = filled.Substring(filled.Length - 4, 4);
+                    data = nojrn + filled;
                 }
                 else
                 {

@@ -283,19 +283,19 @@ FROM tb_akun " +
 
             using (MySqlConnection connection = new MySqlConnection(VarGlobal.Constring))
             {
-                string depweaktem = "";
+                string filterWaktuBayar = "";
 
                 if (bulanan == "")
                 {
-                    depweaktem = @"";
+                    filterWaktuBayar = @"";
                 }
                 else if (bulanan=="Bulanan")
                 {
-                    depweaktem = @"where tb_setting_kas.waktu_bayar='" + @bulanan + "'";
+                    filterWaktuBayar = @"where tb_setting_kas.waktu_bayar='" + @bulanan + "'";
                 }
                 else
                 {
-                    depweaktem = @"where tb_setting_kas.waktu_bayar!='Bulanan'";
+                    filterWaktuBayar = @"where tb_setting_kas.waktu_bayar!='Bulanan'";
                 }
                 var query = "SELECT "+
   "tb_setting_kas.id, "+
@@ -308,7 +308,7 @@ FROM tb_akun " +
 "FROM "+
 "tb_akun "+
 "INNER JOIN tb_setting_kas "+
-"    ON tb_akun.no_akun = tb_setting_kas.akun_pendapatan "+depweaktem;
+"    ON tb_akun.no_akun = tb_setting_kas.akun_pendapatan "+filterWaktuBayar;
 
                 datalist = connection.Query<tb_setting_kas>(query).ToList();
             }
@@ -561,22 +561,22 @@ INNER JOIN tb_akun ON tb_setting_kas.akun_kas = tb_akun.no_akun WHERE id=@getid
         /// </summary>
         public List<tb_bayar> Pembayaran(int no_induk, string tahunAjaran, string bulanan = "Bulanan")
         {
-            string depweaktem = "";
+            string filterWaktuBayar = "";
             
             if (bulanan == "Bulanan")
             {
-               depweaktem = @"AND tb_setting_kas.waktu_bayar='" + bulanan + "'";
+               filterWaktuBayar = @"AND tb_setting_kas.waktu_bayar='" + bulanan + "'";
             }
             else 
             {
-                depweaktem = @"AND tb_setting_kas.waktu_bayar<>'Bulanan'";
+                filterWaktuBayar = @"AND tb_setting_kas.waktu_bayar<>'Bulanan'";
             }
             string sql = @"SELECT tb_tarif_pertahun .id_tarif,tb_setting_kas.items, tb_tarif_pertahun .tgl_tarif, tb_tarif_pertahun .sisa " +
                         @" FROM tb_tarif_pertahun  " +
                          @" INNER JOIN tb_setting_kas  " +
                            @"ON tb_setting_kas.id=tb_tarif_pertahun.id_biaya" +
                            @"  WHERE no_induk=@no_induk AND   " +
-                           "tahun_ajaran=@tahun_ajaran " + depweaktem;
+                           "tahun_ajaran=@tahun_ajaran " + filterWaktuBayar;
             List<tb_bayar> ListData = new List<tb_bayar>();
             using (MySqlConnection connection=new MySqlConnection(VarGlobal.Constring))
             {

@@ -181,9 +181,9 @@ namespace PembayaranSekolah.Class
             int idBaru = 1;
             foreach (var kelas in kelasLama)
             {
-              var xx = "00" + idBaru.ToString();
-              xx = xx.Substring(xx.Length - 3, 3);
-              kelas.id_kelas= tahunAjaranBaru + "."+ xx;
+              var nomorUrut = "00" + idBaru.ToString();
+              nomorUrut = nomorUrut.Substring(nomorUrut.Length - 3, 3);
+              kelas.id_kelas= tahunAjaranBaru + "."+ nomorUrut;
               kelas.tahun_ajaran = tahunAjaranBaru;
               idBaru++;
             }

@@ -110,8 +110,8 @@ namespace PembayaranSekolah.Forms {
             // subtotal), so it depends on the designer's column order. Values must fit in an int.
             if (e.ColumnIndex > c_nama_items.Index && e.ColumnIndex < c_jenis.Index) {
                 if (e.Value != null) {
-                    int s = Convert.ToInt32(dgJual[e.ColumnIndex, e.RowIndex].Value);
-                    e.Value = s.ToString("N0");
+                    int angka = Convert.ToInt32(dgJual[e.ColumnIndex, e.RowIndex].Value);
+                    e.Value = angka.ToString("N0");
                 }
             }
         }
@@ -165,17 +165,17 @@ namespace PembayaranSekolah.Forms {
         /// The total is the sum of the subtotal column; an empty grid gives 0.
         /// </summary>
         private void HitungTotal() {
-            decimal t = 0.0M;
+            decimal total = 0.0M;
             for (int i = 0; i < dgJual.Rows.Count; i++) {
-                t = t + Convert.ToDecimal(dgJual[c_subtotal.Index, i].Value);
+                total = total + Convert.ToDecimal(dgJual[c_subtotal.Index, i].Value);
             }
-            totalDec.DecimalValue = t;
+            totalDec.DecimalValue = total;
         }
 
         private void simpanBtn_Click(object sender, EventArgs e) {
             if (MessageBox.Show("Simpan Data Penjualan", "Konfirmasi", MessageBoxButtons.YesNo, MessageBoxIcon.Question) == DialogResult.Yes) {
                 penjualan p = new penjualan();
-                List<Class.penjualan_dtl> dt = new List<Class.penjualan_dtl>();
+                List<Class.penjualan_dtl> details = new List<Class.penjualan_dtl>();
                 // Header and details carry 0 here. The number returned by Insert is kept in
                 // noJual.
                 p.no_penjualan = 0;
@@ -184,7 +184,7 @@ namespace PembayaranSekolah.Forms {
                 // Only the date part is kept, and the ledger entries use the same date.
                 p.tgl = tglJualDT.Value.Date;
                 for (int i = 0; i < dgJual.Rows.Count; i++) {
-                    dt.Add(new Class.penjualan_dtl {
+                    details.Add(new Class.penjualan_dtl {
                         no_penjualan = 0,
                         kode_barang = Convert.ToInt32(dgJual[c_kode.Index, i].Value),
                         item_barang = dgJual[c_nama_items.Index, i].Value.ToString(),
@@ -194,12 +194,12 @@ namespace PembayaranSekolah.Forms {
                         subtotal = Convert.ToInt32(dgJual[c_subtotal.Index, i].Value)
                     });
                 }
-                p.details = dt;
+                p.details = details;
                 // Only rows whose jenis is exactly "MODUL" or "SERAGAM" (case-sensitive) post
                 // ledger entries. Rows of any other jenis are saved as details only. For example,
                 // module rows of 50,000 and 25,000 give totalmodul = 75,000.
-                decimal totalmodul = dt.Where(dtl => dtl.jenis == "MODUL").Sum(dtl => dtl.subtotal);
-                decimal totalseragam = dt.Where(dtl => dtl.jenis == "SERAGAM").Sum(dtl => dtl.subtotal);
+                decimal totalmodul = details.Where(dtl => dtl.jenis == "MODUL").Sum(dtl => dtl.subtotal);
+                decimal totalseragam = details.Where(dtl => dtl.jenis == "SERAGAM").Sum(dtl => dtl.subtotal);
                 List<tb_jurnal> jurnalmodul = new List<tb_jurnal>();
                 List<tb_jurnal> jurnals = new List<tb_jurnal>();
                 // Each kind posts one balanced pair only when its total is above zero: a debit and
@@ -260,11 +260,11 @@ namespace PembayaranSekolah.Forms {
                 NamaYangBeli.Focus();
                 dgJual.Rows.Clear();
                 HitungTotal();
-                // The grid was cleared just above, so the receipt is built from p and dt, not from
-                // the rows. NamaYangBeli and kelasTxt are not cleared, so the receipt still shows
+                // The grid was cleared just above, so the receipt is built from p and details, not
+                // from the rows. NamaYangBeli and kelasTxt are not cleared, so the receipt still shows
                 // the buyer.
                 if (CetakLangsung) {
-                    cetak(p, dt);
+                    cetak(p, details);
                 }
             }
         }

@@ -177,7 +177,7 @@ namespace PembayaranSekolah.Forms.Keuangan
 
 		private void CetakKecil(string nama, string kelas, DateTime tanggal, List<tb_siswa_bayar_detail> items, decimal total)
 		{
-			KasSekolah cs = new KasSekolah();
+			KasSekolah kas = new KasSekolah();
 
 			Printer printer = new Printer("POS-58", "IBM860");	
 			printer.AlignCenter();
@@ -193,24 +193,24 @@ namespace PembayaranSekolah.Forms.Keuangan
 			foreach (tb_siswa_bayar_detail d in items)
 			{
 				string name = d.items;
-				string qty = d.jumlah.ToString("N0");
+				string jumlah = d.jumlah.ToString("N0");
 				// Lines are padded to 32 characters, the receipt width. For example, "SPP" (3) and
 				// "150,000" (7) get 22 spaces. At least one space is kept, so a long name pushes
 				// the line past 32.
-				int spaceCount = 32 - name.Length - qty.Length;
+				int spaceCount = 32 - name.Length - jumlah.Length;
 				if (spaceCount < 1) spaceCount = 1;
-				printer.Append(name + new string(' ', spaceCount) + qty);
+				printer.Append(name + new string(' ', spaceCount) + jumlah);
 			}
 			printer.AlignLeft();
 			printer.Append("--------------------------------");
 			string totalLabel = "Total";
 			string totalValue = total.ToString("N0");
-			int dotCount = 32 - totalLabel.Length - totalValue.Length;
-			if (dotCount < 1) dotCount = 1;
-			printer.Append(totalLabel + new string(' ', dotCount) + totalValue);
+			int pad = 32 - totalLabel.Length - totalValue.Length;
+			if (pad < 1) pad = 1;
+			printer.Append(totalLabel + new string(' ', pad) + totalValue);
 			printer.Append("");
 			printer.Append("Terbilang : ");
-			printer.Append(cs.terbilang(total));
+			printer.Append(kas.terbilang(total));
 			printer.Append("");
 			printer.Append("");
 			printer.Append("");

@@ -284,16 +284,16 @@ namespace PembayaranSekolah.Forms.Keuangan
         private void rubahAngka()
         {
             dgBayarNota.Rows.Clear();
-            decimal job = 0;
+            decimal total = 0;
             for (int i = 0; i < dgBayar.RowCount; i++)
             {
                 string items = dgBayar[c_bayar_pembayaran.Index, i].Value.ToString();
                 string bulan = dgBayar[c_bayar_bulan.Index, i].Value.ToString();
                 decimal jumlah = Convert.ToDecimal(dgBayar[c_bayar_jumlah.Index, i].Value);
                 addNotaBayar(items, bulan, jumlah);
-                job += jumlah;
+                total += jumlah;
             }
-            totalBayar.DecimalValue = job;
+            totalBayar.DecimalValue = total;
         }
         private void sfSimpan_Click(object sender, EventArgs e)
         {
@@ -416,9 +416,9 @@ namespace PembayaranSekolah.Forms.Keuangan
                 AddItems();
                 if (dgBayar.CurrentCell != null)
                 {
-                    int idd = dgBayar.CurrentCell.RowIndex;
-                    int im = dgBayar.CurrentCell.ColumnIndex;
-                    dgBayar[im, idd].Style.BackColor = Color.Green;
+                    int rowIndex = dgBayar.CurrentCell.RowIndex;
+                    int colIndex = dgBayar.CurrentCell.ColumnIndex;
+                    dgBayar[colIndex, rowIndex].Style.BackColor = Color.Green;
                 }
                 e.Handled = true;
             }

@@ -51,9 +51,9 @@ namespace PembayaranSekolah.Forms.Keuangan
         }
         private void getAkun()
         {
-            List<tb_akun> ac = kas.GetAkunKas();
+            List<tb_akun> akuns = kas.GetAkunKas();
 
-            autoC.DataSource = ac;
+            autoC.DataSource = akuns;
             autoC.ShowColumnHeader = true;
             autoC.RefreshColumns();
 
@@ -110,7 +110,7 @@ namespace PembayaranSekolah.Forms.Keuangan
 
 
                 // First journal line: debit the expense account, numbered as the cash account plus
-                // 4000 (cash account 101 gives 4101). Both lines carry the same amount, so the
+                // 4000 (cash account 1003 gives 5003). Both lines carry the same amount, so the
                 // entry balances.
                 Jurnal.Add(new tb_jurnal()
                 {
@@ -188,10 +188,10 @@ namespace PembayaranSekolah.Forms.Keuangan
             foreach (tb_jurnal jurnal in jurnals)
             {
                 dgTab.Rows.Add();
-                int a = dgTab.Rows.Count - 1;
-                dgTab[c_tanggal.Index, a].Value = jurnal.tanggal.ToString("dd-MM-yyyy");
-                dgTab[c_keterangan.Index, a].Value = jurnal.keterangan;
-                dgTab[c_keluar.Index, a].Value = jurnal.kredit;
+                int baris = dgTab.Rows.Count - 1;
+                dgTab[c_tanggal.Index, baris].Value = jurnal.tanggal.ToString("dd-MM-yyyy");
+                dgTab[c_keterangan.Index, baris].Value = jurnal.keterangan;
+                dgTab[c_keluar.Index, baris].Value = jurnal.kredit;
             }
 
             if (dgTab.Rows.Count > 0)
@@ -204,18 +204,18 @@ namespace PembayaranSekolah.Forms.Keuangan
         {
             // Column 0 of the picked row is the account number and column 1 its name. int.Parse
             // throws if column 0 is not numeric.
-            int a = int.Parse(args.ItemArray[0].ToString());
-            noAkunKas.IntegerValue = a;
+            int noAkun = int.Parse(args.ItemArray[0].ToString());
+            noAkunKas.IntegerValue = noAkun;
             namaKas.Text = args.ItemArray[1].ToString();
 
-            tb_akun ac = new tb_akun();
+            tb_akun akun = new tb_akun();
             // Registers the matching expense account (cash number plus 4000) that the debit line
             // in simpanBtn_Click posts to. The offset must stay the same in both places.
-            ac.no_akun = a + 4000;
-            ac.akun = "Pengeluaran " + namaKas.Text;
-            ac.debet_kredit = "D";
-            ac.keterangan = "";
-            kas.AkunInsert(ac);
+            akun.no_akun = noAkun + 4000;
+            akun.akun = "Pengeluaran " + namaKas.Text;
+            akun.debet_kredit = "D";
+            akun.keterangan = "";
+            kas.AkunInsert(akun);
             TotalKas();
             GetJurnal();
 

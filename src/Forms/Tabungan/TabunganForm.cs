@@ -94,13 +94,13 @@ namespace PembayaranSekolah.Forms.Tabungan
         {
             this.dgTab.Rows.Clear();
             var data = this.tabunganClass.Tabungans(noSiswa);
-            foreach (var dt in data)
+            foreach (var tabungan in data)
             {
                 this.dgTab.Rows.Add();
-                int n = this.dgTab.Rows.Count - 1;
-                this.dgTab[this.c_tanggal.Index, n].Value = dt.tanggal.ToString("dd-MM-yyyy");
-                this.dgTab[this.c_masuk.Index, n].Value = dt.masuk;
-                this.dgTab[this.c_keluar.Index, n].Value = dt.keluar;
+                int baris = this.dgTab.Rows.Count - 1;
+                this.dgTab[this.c_tanggal.Index, baris].Value = tabungan.tanggal.ToString("dd-MM-yyyy");
+                this.dgTab[this.c_masuk.Index, baris].Value = tabungan.masuk;
+                this.dgTab[this.c_keluar.Index, baris].Value = tabungan.keluar;
             }
         }
 
