@@ -118,9 +118,8 @@ namespace PembayaranSekolah.Forms {
 
         private void dgJual_CellValueChanged(object sender, DataGridViewCellEventArgs e) {
             if (e.RowIndex > -1) {
-                // Indexes 2 and 3 are c_qty and c_harga in the designer order. Editing either
-                // recomputes that row's subtotal, e.g. 3 × 15,000 = 45,000.
-                if (e.ColumnIndex == 2 || e.ColumnIndex == 3) {
+                // Editing c_qty or c_harga recomputes that row's subtotal, e.g. 3 × 15,000 = 45,000.
+                if (e.ColumnIndex == c_qty.Index || e.ColumnIndex == c_harga.Index) {
                     long qty = Convert.ToInt32(dgJual[c_qty.Index, e.RowIndex].Value);
                     long harga = Convert.ToInt32(dgJual[c_harga.Index, e.RowIndex].Value);
                     long subtotal = qty * harga;

@@ -112,12 +112,12 @@ namespace PembayaranSekolah.Forms.Keuangan
                 // After c_biaya the columns come in pairs: a hidden tariff id, then a month
                 // amount, from Juli to Juni. So t runs 3, 5, … 25, which is twelve steps per row,
                 // and t - 1 is the id column.
-                for (int t = 3; t < dgBulanan.Columns.Count; t += 2)
+                for (int t = c_juli.Index; t < dgBulanan.Columns.Count; t += 2)
                 {
 
                     // The row's item name is written from each of its 12 records in turn, so those
                     // records are expected to share one item.
-                    dgBulanan[1, i].Value = bayars[j].items;
+                    dgBulanan[c_biaya.Index, i].Value = bayars[j].items;
                     dgBulanan[t - 1, i].Value = bayars[j].id_tarif;
                     dgBulanan[t, i].Value = bayars[j].sisa;
                     j++;
@@ -171,7 +171,7 @@ namespace PembayaranSekolah.Forms.Keuangan
             {
                 string id = dgBulanan[colIndex - 1, rowIndex].Value.ToString();
                 bayar_Detail.id_tarif = Convert.ToDecimal(id);
-                bayar_Detail.items = dgBulanan[1, rowIndex].Value.ToString();
+                bayar_Detail.items = dgBulanan[c_biaya.Index, rowIndex].Value.ToString();
                 // The month saved with the detail is the column header text, e.g. "Juli".
                 bayar_Detail.bulan = dgBulanan.Columns[colIndex].HeaderText;
                 bayar_Detail.jumlah = Convert.ToDecimal(dgBulanan[colIndex, rowIndex].Value.ToString());
@@ -270,8 +270,8 @@ namespace PembayaranSekolah.Forms.Keuangan
 
         private void dgBayar_CellValueChanged(object sender, DataGridViewCellEventArgs e)
         {
-            // Column 3 is c_bayar_jumlah. A picked or edited amount changes the nota and the total.
-            if(e.ColumnIndex == 3 && e.RowIndex > -1)
+            // A picked or edited amount changes the nota and the total.
+            if(e.ColumnIndex == c_bayar_jumlah.Index && e.RowIndex > -1)
             {
                 rubahAngka();
             }

@@ -101,7 +101,7 @@ public class penerimaanKas : SfForm
         autoComplete1.Columns[2].MinColumnWidth = 250;
         // Column 3 stays in the data but is hidden from the dropdown.
         autoComplete1.Columns[3].Visible = false;
-        autoComplete1.SetAutoComplete(akunKasTxt, (AutoCompleteModes)5);
+        autoComplete1.SetAutoComplete(akunKasTxt, AutoCompleteModes.MultiSuggestExtended);
     }
 
     private void autoComplete1_AutoCompleteItemSelected(object sender, AutoCompleteItemEventArgs args)
