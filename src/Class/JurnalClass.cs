@@ -53,21 +53,15 @@ namespace PembayaranSekolah.Class
         {
             using (IDbConnection con = new MySqlConnection(VarGlobal.Constring))
             {
-                decimal datas;
-                datas = 0;
                 // BETWEEN includes both awal and akhir.
-                datas = con.ExecuteScalar<decimal>("select sum(kredit) from tb_jurnal where (tanggal between @awal and @akhir) and no_akun=@noakun", new { awal = awal, akhir = akhir, noakun = noakun });
-                return datas;
+                return con.ExecuteScalar<decimal>("select sum(kredit) from tb_jurnal where (tanggal between @awal and @akhir) and no_akun=@noakun", new { awal = awal, akhir = akhir, noakun = noakun });
             }
         }
         public decimal TotalDebet(long noakun, DateTime awal, DateTime akhir)
         {
             using (IDbConnection con = new MySqlConnection(VarGlobal.Constring))
             {
-                decimal datas;
-                datas = 0;
-                datas = con.ExecuteScalar<decimal>("select sum(debet) from tb_jurnal where (tanggal between @awal and @akhir) and no_akun=@noakun", new { awal = awal, akhir = akhir, noakun = noakun });
-                return datas;
+                return con.ExecuteScalar<decimal>("select sum(debet) from tb_jurnal where (tanggal between @awal and @akhir) and no_akun=@noakun", new { awal = awal, akhir = akhir, noakun = noakun });
             }
         }
         public void JurnalInsert(List<tb_jurnal> _Jurnal, MySqlConnection con, MySqlTransaction tr = null)

@@ -50,7 +50,7 @@ namespace PembayaranSekolah.Class
             using (MySqlConnection connection = new MySqlConnection(VarGlobal.Constring))
             {
                 decimal Saldo = connection.ExecuteScalar<decimal>(sql, new { noakun = noakun.ToString(), tahunajaran = tahunajaran });
-                return Saldo; ;
+                return Saldo;
             }
         }
 
@@ -66,7 +66,7 @@ namespace PembayaranSekolah.Class
             using (MySqlConnection connection = new MySqlConnection(VarGlobal.Constring))
             {
                 decimal Saldo = connection.ExecuteScalar<decimal>(sql, new { noakun = noakun.ToString(), tahunajaran = tahunajaran });
-                return Saldo; ;
+                return Saldo;
             }            
         }
 

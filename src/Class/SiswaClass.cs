@@ -108,8 +108,7 @@ namespace PembayaranSekolah.Class
         public bool DoubleNoInduk(string noInduk,MySqlConnection connection) 
         {
            var countInduk = connection.ExecuteScalar<int>("select count(*) from tb_siswa where no_induk=@noInduk",new {noInduk });
-            bool aa = countInduk == 0 ? false : true;
-            return aa;
+            return countInduk != 0;
         }
         public tb_siswa GetSiswaPersonal(int no=0,string no_induk="")
         {

@@ -74,10 +74,8 @@ namespace PembayaranSekolah.Forms.Kelas
             List<tb_kelas> lists = new List<tb_kelas>();
             // Only classes at the level returned by GetTingkatAtas for that year are offered.
             lists = kelasClass.GetKelas(tahunAjaran, kelasClass.GetTingkatAtas(tahunAjaran));
-            int urut = 0;
             foreach (var item in lists)
             {
-                urut++;
                 comboKelas.Items.Add(item.kelas);
             }
         }

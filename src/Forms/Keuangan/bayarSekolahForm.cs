@@ -69,7 +69,7 @@ namespace PembayaranSekolah.Forms.Keuangan
 
         private void sfSimpan_Click(object sender, EventArgs e)
         {
-            string no = kas.simpanBayar(siswa_Bayar, _Nota);
+            kas.simpanBayar(siswa_Bayar, _Nota);
            
             MessageBox.Show(" Data " +kas.pesan, "Konfirmasi", MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
             this.Dispose();
@@ -101,7 +101,7 @@ namespace PembayaranSekolah.Forms.Keuangan
 
         private void sfButton2_Click(object sender, EventArgs e)
         {
-            string no = kas.simpanBayar(siswa_Bayar, _Nota);
+            kas.simpanBayar(siswa_Bayar, _Nota);
             // The printed total is the amount shown on the form, not a sum of the item amounts.
             CetakKecil("POS-58", Itemsbayar, totalDec.DecimalValue);
 

@@ -107,8 +107,8 @@ public class penerimaanKas : SfForm
     private void autoComplete1_AutoCompleteItemSelected(object sender, AutoCompleteItemEventArgs args)
     {
         // Column 0 is the account number; column 1 is the account name shown in the text box.
-        noAkunInt.IntegerValue = Convert.ToInt32(((object[])args.ItemArray)[0]);
-        akunKasTxt.Text = ((object[])args.ItemArray)[1].ToString();
+        noAkunInt.IntegerValue = Convert.ToInt32(args.ItemArray[0]);
+        akunKasTxt.Text = args.ItemArray[1].ToString();
     }
 
     private void penerimaanKas_KeyDown(object sender, KeyEventArgs e)
