@@ -63,7 +63,7 @@ namespace PembayaranSekolah.Forms
             // The query runs off the UI thread; after await the grid is filled back on the UI
             // thread.
             List<tb_barang> tb_Barangs = await
-                Task.Run(() => datas(cari));
+                Task.Run(() => CariBarang(cari));
 
             // Clearing after the await keeps old rows visible until the new list arrives.
             dgBarang.Rows.Clear();
@@ -81,10 +81,10 @@ namespace PembayaranSekolah.Forms
             }
         }
 
-        private async Task<List<tb_barang>> datas(string cari)
+        private async Task<List<tb_barang>> CariBarang(string cari)
         {
-            List<tb_barang> datas = await barang.GetBarangs(cari);
-            return datas;
+            List<tb_barang> barangs = await barang.GetBarangs(cari);
+            return barangs;
         }
 
         private void daganganForm_Load(object sender, EventArgs e)

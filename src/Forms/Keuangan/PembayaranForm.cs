@@ -54,7 +54,7 @@ namespace PembayaranSekolah.Forms.Keuangan
             // the grids as they were.
             if (noIndukText.Text != "")
             {
-                XcariSiswa(Convert.ToInt32(noSiswaInt.IntegerValue));
+                CariSiswa(Convert.ToInt32(noSiswaInt.IntegerValue));
             }
         }
 
@@ -62,8 +62,8 @@ namespace PembayaranSekolah.Forms.Keuangan
         {
             KelasClass kelasClass = new KelasClass();
             MessageBox.Show(kelasClass.GetTahunAjaranNow());
-            // The school year must be set before any lookup, because Ckelas and both fee queries
-            // filter on this text.
+            // The school year must be set before any lookup, because CariKelas and both fee
+            // queries filter on this text.
             tahunAjaranTxt.Text = kelasClass.GetTahunAjaranNow();
             using (MySqlConnection conn = new MySqlConnection(VarGlobal.Constring))
             {
@@ -71,7 +71,7 @@ namespace PembayaranSekolah.Forms.Keuangan
             }
         }
 
-        private void XcariSiswa(int no_induk)
+        private void CariSiswa(int no_induk)
         {
             tb_siswa siswaa = new tb_siswa();
             // The pupil is read by noSiswaInt and the fees by the no_induk argument. Both callers
@@ -79,13 +79,13 @@ namespace PembayaranSekolah.Forms.Keuangan
             siswaa = siswa.GetSiswaPersonal((int)noSiswaInt.IntegerValue,"");
             noSiswaInt.IntegerValue = siswaa.no;
             namaText.Text = siswaa.nama_siswa;
-            kelasText.Text = Ckelas(tahunAjaranTxt.Text,(int)noSiswaInt.IntegerValue);
+            kelasText.Text = CariKelas(tahunAjaranTxt.Text,(int)noSiswaInt.IntegerValue);
 
             GetBayarBulanan(no_induk);
             GetBayarNonBulanan(no_induk);
         }
 
-        private string Ckelas(string tahun_ajaran, int no)
+        private string CariKelas(string tahun_ajaran, int no)
         {
             string sql = "SELECT tb_kelas.kelas FROM tb_kelas INNER JOIN tb_siswa ON tb_kelas.id_kelas=tb_siswa.id_kelas WHERE tb_siswa.`no`=@no AND tb_kelas.tahun_ajaran=@tahun";
             using (MySqlConnection conn = new MySqlConnection(VarGlobal.Constring))
@@ -368,7 +368,7 @@ namespace PembayaranSekolah.Forms.Keuangan
             // After the dialog closes, whatever its result, the grids are cleared and the pupil's
             // unpaid fees are loaded again.
             kosong();
-            XcariSiswa(Convert.ToInt32(noSiswaInt.IntegerValue));
+            CariSiswa(Convert.ToInt32(noSiswaInt.IntegerValue));
         }
 
         /// <summary>
