@@ -24,6 +24,10 @@ namespace PembayaranSekolah.Tests
             {
                 // Mono's open file dialog: the file name is typed and Open clicked.
                 var dialog = f.GetType().GetField("owner", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(f);
+                // Mono lists the folder on a worker thread that fails once the dialog is gone, so Open waits for it.
+                var vfs = typeof(FileDialog).GetField("vfs", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(dialog);
+                var worker = (System.Threading.Thread)vfs.GetType().GetField("worker", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(vfs);
+                while (worker != null && !worker.Join(20)) Application.DoEvents();
                 ((ComboBox)typeof(FileDialog).GetField("fileNameComboBox", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(dialog)).Text = file;
                 ((Button)typeof(FileDialog).GetField("openSaveButton", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(dialog)).PerformClick();
             });
