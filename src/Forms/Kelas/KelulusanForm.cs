@@ -144,9 +144,9 @@ namespace PembayaranSekolah.Forms.Kelas
         {
             // The count is taken once. The loop only adds to dgLulus, so dgKelas keeps its size
             // until the Clear.
-            int bar = dgKelas.Rows.Count;
+            int jumlahBaris = dgKelas.Rows.Count;
 
-            for (int i = 0; i < bar; i++)
+            for (int i = 0; i < jumlahBaris; i++)
             {
                 string no_induk = dgKelas[c_no_induk.Index, i].Value.ToString();
                 string nama_siswa = dgKelas[c_nama_siswa.Index, i].Value.ToString();
@@ -161,9 +161,9 @@ namespace PembayaranSekolah.Forms.Kelas
 
         private void batalSemuaBtn_Click(object sender, EventArgs e)
         {
-            int bar = dgLulus.Rows.Count;
+            int jumlahBaris = dgLulus.Rows.Count;
 
-            for (int i = 0; i < bar; i++)
+            for (int i = 0; i < jumlahBaris; i++)
             {
                 string no_induk = dgLulus[c_no_induk.Index, i].Value.ToString();
                 string nama_siswa = dgLulus[c_nama_siswa.Index, i].Value.ToString();

@@ -73,12 +73,12 @@ namespace PembayaranSekolah.Forms.Keuangan
 
         private void CariSiswa(int no_induk)
         {
-            tb_siswa siswaa = new tb_siswa();
+            tb_siswa dataSiswa = new tb_siswa();
             // The pupil is read by noSiswaInt and the fees by the no_induk argument. Both callers
             // pass the same number.
-            siswaa = siswa.GetSiswaPersonal((int)noSiswaInt.IntegerValue,"");
-            noSiswaInt.IntegerValue = siswaa.no;
-            namaText.Text = siswaa.nama_siswa;
+            dataSiswa = siswa.GetSiswaPersonal((int)noSiswaInt.IntegerValue,"");
+            noSiswaInt.IntegerValue = dataSiswa.no;
+            namaText.Text = dataSiswa.nama_siswa;
             kelasText.Text = CariKelas(tahunAjaranTxt.Text,(int)noSiswaInt.IntegerValue);
 
             GetBayarBulanan(no_induk);
@@ -92,8 +92,8 @@ namespace PembayaranSekolah.Forms.Keuangan
             {
                 // ExecuteScalar returns null when the pupil has no class in that school year,
                 // which leaves kelasText empty.
-                string kelass = conn.ExecuteScalar<string>(sql, new { no, tahun = tahun_ajaran });
-                return kelass;
+                string kelas = conn.ExecuteScalar<string>(sql, new { no, tahun = tahun_ajaran });
+                return kelas;
             }
         }
         private void GetBayarBulanan(int no_induk)
@@ -221,33 +221,33 @@ namespace PembayaranSekolah.Forms.Keuangan
         /// </summary>
         private void addNotaBayar(string items,string bulan,decimal jumlah)
         {
-            int indexx = 0;
+            int index = 0;
             bool ada = false;
             for (int i = 0; i < dgBayarNota.RowCount; i++)
             {
                 if (items == dgBayarNota[c_bayar_nota.Index, i].Value.ToString())
                 {
                     ada = true;
-                    indexx = i;
+                    index = i;
                     break;
                 }
             }
-            if (indexx > -1 && ada != false && dgBayarNota.RowCount > 0)
+            if (index > -1 && ada != false && dgBayarNota.RowCount > 0)
             {
-                decimal total = Convert.ToDecimal(dgBayarNota[c_jumlah_nota.Index,indexx].Value);
+                decimal total = Convert.ToDecimal(dgBayarNota[c_jumlah_nota.Index,index].Value);
                 total += jumlah;
-                dgBayarNota[c_jumlah_nota.Index, indexx].Value = total;
-                string str_bulan = dgBayarNota[c_bulan_awal.Index, indexx].Value.ToString();
+                dgBayarNota[c_jumlah_nota.Index, index].Value = total;
+                string str_bulan = dgBayarNota[c_bulan_awal.Index, index].Value.ToString();
                 str_bulan = str_bulan + "," + bulan;
-                dgBayarNota[c_bulan_awal.Index, indexx].Value = str_bulan;
+                dgBayarNota[c_bulan_awal.Index, index].Value = str_bulan;
             }
             else
             {
                 dgBayarNota.Rows.Add();
-                indexx = dgBayarNota.Rows.Count - 1;
-                dgBayarNota[c_bayar_nota.Index, indexx].Value = items;
-                dgBayarNota[c_bulan_awal.Index, indexx].Value = bulan;
-                dgBayarNota[c_jumlah_nota.Index, indexx].Value = jumlah;
+                index = dgBayarNota.Rows.Count - 1;
+                dgBayarNota[c_bayar_nota.Index, index].Value = items;
+                dgBayarNota[c_bulan_awal.Index, index].Value = bulan;
+                dgBayarNota[c_jumlah_nota.Index, index].Value = jumlah;
             }
         }
         private void dgNonBulanan_CellDoubleClick(object sender, DataGridViewCellEventArgs e)
