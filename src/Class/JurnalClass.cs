@@ -18,9 +18,9 @@ namespace PembayaranSekolah.Class
         {
             string data;
             // The trailing % makes the LIKE match every row whose tanggal begins with that day.
-            string param0 = tgl.ToString("yyyy-MM-dd") + "%";
+            string strtgl = tgl.ToString("yyyy-MM-dd") + "%";
 
-            data = con.QueryFirstOrDefault<string>(@"select max(no_jurnal) from tb_jurnal where tanggal like @tgl", new { tgl = param0 }, transaction: tr);
+            data = con.QueryFirstOrDefault<string>(@"select max(no_jurnal) from tb_jurnal where tanggal like @tgl", new { tgl = strtgl }, transaction: tr);
 
             var nojrn = "J" + tgl.ToString("yyMMdd");
 

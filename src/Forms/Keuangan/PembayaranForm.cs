@@ -396,8 +396,8 @@ namespace PembayaranSekolah.Forms.Keuangan
             if(e.ColumnIndex == c_bayar_jumlah.Index)
             {
                 // Shows the amount with thousand separators.
-                decimal num = decimal.Parse(dgBayar[c_bayar_jumlah.Index, e.RowIndex].Value.ToString());
-                e.Value = num.ToString("N0");
+                decimal jumlah = decimal.Parse(dgBayar[c_bayar_jumlah.Index, e.RowIndex].Value.ToString());
+                e.Value = jumlah.ToString("N0");
             }
         }
 
