@@ -50,19 +50,19 @@ public class penerimaanKas : SfForm
     public penerimaanKas()
     {
         InitializeComponent();
-        base.Style.TitleBar.Height = 26;
-        base.Style.TitleBar.BackColor = Color.White;
-        base.Style.TitleBar.IconBackColor = Color.FromArgb(15, 161, 212);
+        Style.TitleBar.Height = 26;
+        Style.TitleBar.BackColor = Color.White;
+        Style.TitleBar.IconBackColor = Color.FromArgb(15, 161, 212);
         BackColor = Color.White;
-        base.Style.TitleBar.ForeColor = ColorTranslator.FromHtml("#343434");
-        base.Style.TitleBar.CloseButtonForeColor = Color.DarkGray;
-        base.Style.TitleBar.MaximizeButtonForeColor = Color.DarkGray;
-        base.Style.TitleBar.MinimizeButtonForeColor = Color.DarkGray;
-        base.Style.TitleBar.HelpButtonForeColor = Color.DarkGray;
-        base.Style.TitleBar.IconHorizontalAlignment = System.Windows.Forms.HorizontalAlignment.Left;
-        base.Style.TitleBar.Font = Font = new Font("Microsoft Sans Serif", 11f, FontStyle.Regular, GraphicsUnit.Point, 0);
-        base.Style.TitleBar.TextHorizontalAlignment = System.Windows.Forms.HorizontalAlignment.Center;
-        base.Style.TitleBar.TextVerticalAlignment = System.Windows.Forms.VisualStyles.VerticalAlignment.Center;
+        Style.TitleBar.ForeColor = ColorTranslator.FromHtml("#343434");
+        Style.TitleBar.CloseButtonForeColor = Color.DarkGray;
+        Style.TitleBar.MaximizeButtonForeColor = Color.DarkGray;
+        Style.TitleBar.MinimizeButtonForeColor = Color.DarkGray;
+        Style.TitleBar.HelpButtonForeColor = Color.DarkGray;
+        Style.TitleBar.IconHorizontalAlignment = System.Windows.Forms.HorizontalAlignment.Left;
+        Style.TitleBar.Font = Font = new Font("Microsoft Sans Serif", 11f, FontStyle.Regular, GraphicsUnit.Point, 0);
+        Style.TitleBar.TextHorizontalAlignment = System.Windows.Forms.HorizontalAlignment.Center;
+        Style.TitleBar.TextVerticalAlignment = System.Windows.Forms.VisualStyles.VerticalAlignment.Center;
     }
 
     private void penerimaanKas_Load(object sender, EventArgs e)
@@ -142,7 +142,7 @@ public class penerimaanKas : SfForm
         setting_kas.akun_pendapatan = kas.Auto_NoAkunPendapatan();
         setting_kas.items = KasSekolahTxt.Text;
         setting_kas.waktu_bayar = waktuBayarCombo.Text;
-        setting_kas.wajib = ((!chkWajib.Checked) ? "N" : "Y");
+        setting_kas.wajib = chkWajib.Checked ? "Y" : "N";
         // idKas 0 means a new item. The ledger account is written before the setting, and the
         // setting takes its account number from Auto_NoAkunPendapatan.
         if (idKas == 0)
@@ -169,7 +169,7 @@ public class penerimaanKas : SfForm
         setting_kas.akun_pendapatan = noAkunUpdate;
         setting_kas.items = KasSekolahTxt.Text;
         setting_kas.waktu_bayar = waktuBayarCombo.Text;
-        setting_kas.wajib = ((!chkWajib.Checked) ? "N" : "Y");
+        setting_kas.wajib = chkWajib.Checked ? "Y" : "N";
         setting_kas.id = idKas;
         akun.no_akun = noAkunUpdate;
         akun.keterangan = "";
@@ -216,7 +216,7 @@ public class penerimaanKas : SfForm
         ((System.ComponentModel.ISupportInitialize)(this.autoComplete1)).BeginInit();
         ((System.ComponentModel.ISupportInitialize)(this.noAkunInt)).BeginInit();
         ((System.ComponentModel.ISupportInitialize)(this.chkWajib)).BeginInit();
-        base.SuspendLayout();
+        this.SuspendLayout();
         this.sfButton2.AccessibleName = "Button";
         this.sfButton2.Anchor = (System.Windows.Forms.AnchorStyles.Left | System.Windows.Forms.AnchorStyles.Bottom);
         this.sfButton2.BackColor = System.Drawing.Color.FromArgb(255, 128, 128);
@@ -464,27 +464,27 @@ public class penerimaanKas : SfForm
         this.scrollersFrame1.ThemeStyle.VerticalScrollBarStyle.ThumbHoverColor = System.Drawing.Color.FromArgb(197, 197, 197);
         this.scrollersFrame1.ThemeStyle.VerticalScrollBarStyle.ThumbPressedBorderColor = System.Drawing.Color.FromArgb(150, 150, 150);
         this.scrollersFrame1.ThemeStyle.VerticalScrollBarStyle.ThumbPressedColor = System.Drawing.Color.FromArgb(197, 197, 197);
-        base.AutoScaleMode = System.Windows.Forms.AutoScaleMode.None;
-        base.ClientSize = new System.Drawing.Size(464, 160);
-        base.Controls.Add(this.autoLabel1);
-        base.Controls.Add(this.waktuBayarCombo);
-        base.Controls.Add(this.chkWajib);
-        base.Controls.Add(this.noAkunInt);
-        base.Controls.Add(this.akunKasTxt);
-        base.Controls.Add(this.sfButton2);
-        base.Controls.Add(this.simpanBtn);
-        base.Controls.Add(this.labelkas);
-        base.Controls.Add(this.labelterima);
-        base.Controls.Add(this.KasSekolahTxt);
-        base.Icon = ((System.Drawing.Icon)(resources.GetObject("$this.Icon")));
-        base.KeyPreview = true;
-        base.MaximizeBox = false;
-        base.MinimizeBox = false;
-        base.Name = "penerimaanKas";
-        base.StartPosition = System.Windows.Forms.FormStartPosition.CenterScreen;
+        this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.None;
+        this.ClientSize = new System.Drawing.Size(464, 160);
+        this.Controls.Add(this.autoLabel1);
+        this.Controls.Add(this.waktuBayarCombo);
+        this.Controls.Add(this.chkWajib);
+        this.Controls.Add(this.noAkunInt);
+        this.Controls.Add(this.akunKasTxt);
+        this.Controls.Add(this.sfButton2);
+        this.Controls.Add(this.simpanBtn);
+        this.Controls.Add(this.labelkas);
+        this.Controls.Add(this.labelterima);
+        this.Controls.Add(this.KasSekolahTxt);
+        this.Icon = ((System.Drawing.Icon)(resources.GetObject("$this.Icon")));
+        this.KeyPreview = true;
+        this.MaximizeBox = false;
+        this.MinimizeBox = false;
+        this.Name = "penerimaanKas";
+        this.StartPosition = System.Windows.Forms.FormStartPosition.CenterScreen;
         this.Text = "Pendapatan Sekolah";
-        base.Style.MdiChild.IconHorizontalAlignment = System.Windows.Forms.HorizontalAlignment.Center;
-        base.Style.MdiChild.IconVerticalAlignment = System.Windows.Forms.VisualStyles.VerticalAlignment.Center;
+        this.Style.MdiChild.IconHorizontalAlignment = System.Windows.Forms.HorizontalAlignment.Center;
+        this.Style.MdiChild.IconVerticalAlignment = System.Windows.Forms.VisualStyles.VerticalAlignment.Center;
         this.Load += new System.EventHandler(penerimaanKas_Load);
         this.KeyDown += new System.Windows.Forms.KeyEventHandler(penerimaanKas_KeyDown);
         this.KeyPress += new System.Windows.Forms.KeyPressEventHandler(penerimaanKas_KeyPress);
@@ -493,7 +493,7 @@ public class penerimaanKas : SfForm
         ((System.ComponentModel.ISupportInitialize)(this.autoComplete1)).EndInit();
         ((System.ComponentModel.ISupportInitialize)(this.noAkunInt)).EndInit();
         ((System.ComponentModel.ISupportInitialize)(this.chkWajib)).EndInit();
-        base.ResumeLayout(false);
-        base.PerformLayout();
+        this.ResumeLayout(false);
+        this.PerformLayout();
     }
 }
