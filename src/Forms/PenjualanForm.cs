@@ -260,8 +260,8 @@ namespace PembayaranSekolah.Forms {
                 dgJual.Rows.Clear();
                 HitungTotal();
                 // The grid was cleared just above, so the receipt is built from p and details, not
-                // from the rows. NamaYangBeli and kelasTxt are not cleared, so the receipt still shows
-                // the buyer.
+                // from the rows. NamaYangBeli and kelasTxt are not cleared, so the receipt still
+                // shows the buyer.
                 if (CetakLangsung) {
                     cetak(p, details);
                 }
