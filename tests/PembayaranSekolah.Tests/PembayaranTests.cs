@@ -131,6 +131,8 @@ namespace PembayaranSekolah.Tests
                     Ui.Get<Button>(form, "sfSimpan").PerformClick();
                     if (kali == 1) Assert.Equal(0, Db.Scalar<int>("SELECT COUNT(*) FROM tb_siswa_bayar WHERE no_siswa=@no", new { no }));
                 }
+                // With no payment row picked, Simpan [F5] opens no pay dialog and stores nothing.
+                Ui.Get<Button>(form, "sfSimpan").PerformClick();
                 form.Close();
             });
             Assert.Empty(Ui.Unexpected);
@@ -165,6 +167,9 @@ namespace PembayaranSekolah.Tests
                 bayar.CurrentCell = bayar[1, 2];
                 Ui.Get<Button>(form, "delBayar").PerformClick();
                 total.Add(Ui.Get<CurrencyTextBox>(form, "totalBayar").DecimalValue);
+                // The Delete key on a selected payment row leaves the rows and the total as they are.
+                bayar.Rows[0].Selected = true;
+                Ui.Key(bayar, Keys.Delete);
                 nota = Ui.Get<DataGridView>(form, "dgBayarNota").Rows.Cast<DataGridViewRow>().Select(r => r.Cells[1].Value + " " + r.Cells[2].Value).ToList();
                 Ui.Get<Button>(form, "sfSimpan").PerformClick();
                 total.Add(Ui.Get<CurrencyTextBox>(form, "totalBayar").DecimalValue);
@@ -180,6 +185,7 @@ namespace PembayaranSekolah.Tests
             string noBayar = Db.Scalar<string>("SELECT no_bayar FROM tb_siswa_bayar WHERE no_siswa=@no", new { no });
             Assert.Equal(200000m, Db.Scalar<decimal>("SELECT total_bayar FROM tb_siswa_bayar WHERE no_bayar=@noBayar", new { noBayar }));
             Assert.Equal(200000m, Db.Scalar<decimal>("SELECT jumlah FROM tb_bayar_nota_dtl WHERE no_bayar=@noBayar", new { noBayar }));
+            Assert.Equal(200000m, Db.Scalar<decimal>("SELECT SUM(debet) FROM tb_jurnal WHERE id_trans=@noBayar", new { noBayar }));
         }
 
         [Fact]

@@ -786,6 +786,7 @@ namespace PembayaranSekolah.Forms.Keuangan
             // dgBayar
             // 
             this.dgBayar.AllowUserToAddRows = false;
+            this.dgBayar.AllowUserToDeleteRows = false;
             this.dgBayar.Anchor = ((System.Windows.Forms.AnchorStyles)((((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Bottom) 
             | System.Windows.Forms.AnchorStyles.Left) 
             | System.Windows.Forms.AnchorStyles.Right)));

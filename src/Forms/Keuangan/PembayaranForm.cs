@@ -297,6 +297,7 @@ namespace PembayaranSekolah.Forms.Keuangan
         }
         private void sfSimpan_Click(object sender, EventArgs e)
         {
+            if (dgBayar.RowCount == 0) return;
             // The same selection is passed on in three forms: one receipt line per dgBayar row,
             // grouped nota rows from dgBayarNota, and detail rows for the payment record.
             List<pembayaranItems> pembayaranItems = new List<pembayaranItems>();
