@@ -116,14 +116,20 @@ namespace PembayaranSekolah.Forms
         }
 
 
+        /// <summary>
+        /// Moving is blocked until a target class is chosen, since saving needs its id: with none,
+        /// this warns and returns true.
+        /// </summary>
+        private bool KelasTujuanKosong()
+        {
+            if (KelasNaikCombo.Text != "") return false;
+            MessageBox.Show("Tidak Dapat Di Proses Kelas Tujuan Masih Kosong\n\r Jika Belum Ada Kelas Buat Jelas Dulu di Menu Kelas", "Cek Kelas", MessageBoxButtons.OK, MessageBoxIcon.Warning);
+            return true;
+        }
+
         private void lulusBtn_Click(object sender, EventArgs e)
         {
-            // Moving is blocked until a target class is chosen, since saving needs its id.
-            if (KelasNaikCombo.Text == "")
-            {
-                MessageBox.Show("Tidak Dapat Di Proses Kelas Tujuan Masih Kosong\n\r Jika Belum Ada Kelas Buat Jelas Dulu di Menu Kelas", "Cek Kelas", MessageBoxButtons.OK, MessageBoxIcon.Warning);
-            }
-            else
+            if (!KelasTujuanKosong())
             {
                 // Nothing happens when no row is selected.
                 if (dgKelas.CurrentCell == null) return;
@@ -142,12 +148,7 @@ namespace PembayaranSekolah.Forms
 
         private void semuaLulusBtn_Click(object sender, EventArgs e)
         {
-            // As with one student, moving all is blocked until a target class is chosen.
-            if (KelasNaikCombo.Text == "")
-            {
-                MessageBox.Show("Tidak Dapat Di Proses Kelas Tujuan Masih Kosong\n\r Jika Belum Ada Kelas Buat Jelas Dulu di Menu Kelas", "Cek Kelas", MessageBoxButtons.OK, MessageBoxIcon.Warning);
-                return;
-            }
+            if (KelasTujuanKosong()) return;
             // The count is taken once, and no rows are removed during the loop.
             int number = dgKelas.Rows.Count;
             for (int i = 0; i < number; i++)
